@@ -1,0 +1,11 @@
+namespace RalviNia.Pda.Sidekick.Common
+{
+    public class SignatureData
+    {
+        public string Name
+        { get; set; }
+
+        public string Role
+        { get; set; }
+    }
+}

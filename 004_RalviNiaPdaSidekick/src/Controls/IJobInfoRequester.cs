@@ -1,0 +1,10 @@
+using System;
+
+namespace RalviNia.Pda.Sidekick.Controls
+{
+    public interface IJobInfoRequester
+    {
+        event EventHandler<JobInfoClickedEventArgs> OnRequestJobInfo;
+        void JobInfoClosed();
+    }
+}

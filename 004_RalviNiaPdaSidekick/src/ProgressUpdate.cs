@@ -1,0 +1,4 @@
+namespace RalviNia.Pda.Sidekick
+{
+    public delegate void ProgressUpdate(string message, float progress);
+}

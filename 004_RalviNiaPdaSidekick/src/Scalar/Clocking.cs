@@ -1,0 +1,16 @@
+namespace RalviNia.Pda.Sidekick.Scalar {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum Clocking {
+        
+        In,
+        
+        Out,
+        
+        StartNonOperational,
+        
+        StopNonOperational,
+    }
+}

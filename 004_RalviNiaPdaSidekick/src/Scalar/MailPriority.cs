@@ -1,0 +1,14 @@
+namespace RalviNia.Pda.Sidekick.Scalar {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum MailPriority {
+        
+        Normal,
+        
+        Low,
+        
+        High,
+    }
+}
