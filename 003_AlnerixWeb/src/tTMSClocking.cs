@@ -448,9 +448,9 @@ namespace Alnerix.Web
 
                                     fdrAddRow[cClkDate] = fErrArrSection[0];
 
-                                    for (int fClkCount = dtSentClockings.Rows.Count - 1; fClkCount <= -1; fClkCount++)
+                                    for (int fClkCount = dtSentClockings.Rows.Count - 1; fClkCount >= 0; fClkCount--)
                                     {
-                                        if (Equals(dtSentClockings.Rows[fClkCount][0], fdrAddRow[cClkDate]))
+                                        if (Equals(dtSentClockings.Rows[fClkCount][cClkDate], fdrAddRow[cClkDate]))
                                             dtSentClockings.Rows.RemoveAt(fClkCount);
                                     }
 
