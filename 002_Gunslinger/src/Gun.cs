@@ -307,7 +307,7 @@ namespace Gunslinger
                             // nested container barcode
                             return ProcessInput(int.Parse(sa[1]).ToString(), 2);
                         default: // prefixed stock code
-                            return ProcessInput(sa[1], 1);
+                            return ProcessInput(s, 1);
                     }
                 }
                 // default case is single mode
@@ -513,8 +513,8 @@ namespace Gunslinger
 
         public static LocationDto[] Locations
         {
-            get { return _locationDtoList; }
-            set { _locationDtoList = value; }
+            get { return _locations; }
+            set { _locations = value; }
         }
 
         public static MenuItem MainMenu

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Web.Services;
 using System.Drawing;
 using Gunslinger.Vector;
+using Barcode = Symbol.Barcode;
 
 namespace Gunslinger 
 {

@@ -1342,7 +1342,7 @@ namespace Gunslinger
         /// Sends the pick, the user and the status together with the current Gun.WarehouseId. It
         /// returns the server's integer, or 0 after the error.
         /// </summary>
-        public static int SetDeliveryPickStatus(int pickId, int userId, int status, int extra)
+        public static int SetDeliveryPickStatus(int pickId, int userId, int status, int extra = 0)
         {
             LoadService();
 
@@ -1375,7 +1375,7 @@ namespace Gunslinger
         /// Forwards all four arguments to the server's return pick status call, and returns 0 after
         /// three failures.
         /// </summary>
-        public static int SetReturnPickStatus(int pickId, int userId, int status, int extra)
+        public static int SetReturnPickStatus(int pickId, int userId, int status, int extra = 0)
         {
             LoadService();
 
@@ -1507,7 +1507,7 @@ namespace Gunslinger
         /// Calls the proxy's SetPickStatusDataNew, passing the isBoxs flag through unchanged. It
         /// returns 0 after three failures.
         /// </summary>
-        public static int SetPickStatus(int pickId, int userId, int status, int extra, bool isBoxs)
+        public static int SetPickStatus(int pickId, int userId, int status, int extra = 0, bool isBoxs = false)
         {
             LoadService();
 

@@ -64,6 +64,7 @@ namespace Gunslinger.Controls
             // 
             // pnlBack
             // 
+            this.pnlBack.BackColor = System.Drawing.Color.White;
             this.pnlBack.Controls.Add(this.lblCreated);
             this.pnlBack.Controls.Add(this.lblCrt);
             this.pnlBack.Controls.Add(this.lblReq);
@@ -145,5 +146,16 @@ namespace Gunslinger.Controls
         }
 
         #endregion
+
+        private System.Windows.Forms.Panel pnlIcon;
+        private System.Windows.Forms.Panel pnlBack;
+        private System.Windows.Forms.Panel pnlSpacer;
+        private System.Windows.Forms.PictureBox pbIcon;
+        private System.Windows.Forms.PictureBox pbUrgency;
+        private System.Windows.Forms.Label lblCreated;
+        private System.Windows.Forms.Label lblCrt;
+        private System.Windows.Forms.Label lblReq;
+        private System.Windows.Forms.Label lblRequired;
+        private System.Windows.Forms.Label lblTitle;
     }
 }

@@ -1213,4 +1213,64 @@ namespace Gunslinger.Vector {
             }
         }
     }
+    
+    /// <summary>
+    /// Kind of a pick list. The values are the rows of ActivitiyLine's icon strip, whose default case
+    /// shows the row of the type's value.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vector.cjsportal.co.uk/")]
+    public enum PickListType {
+        
+        PuttingAway = 3,
+        
+        ReturnFromVan = 4,
+        
+        VanRemoteCall = 5,
+        
+        ContainerDelivery = 6,
+        
+        DeliveryOnly = 7,
+        
+        DeliveryInstall = 8,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vector.cjsportal.co.uk/")]
+    public enum PrintLabelResponse {
+        
+        Success,
+        
+        LabelAlreadyPrinted,
+        
+        NoLabelRequiredForThisPickType,
+        
+        NoCourierForThisWeight,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vector.cjsportal.co.uk/")]
+    public enum PackageType {
+        
+        Box,
+        
+        Pallet,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vector.cjsportal.co.uk/")]
+    public enum WarehouseLocationType {
+        
+        GoodsIn,
+    }
+    
+    /// <summary>
+    /// A stock-amending function of the gun, as StockAmendAccess asks who may use it. No caller
+    /// names a member; these are the menu's amending jobs, as XmlSerializer needs at least one.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vector.cjsportal.co.uk/")]
+    public enum GunslingerAction {
+        
+        StockMovement,
+        
+        StockCheck,
+        
+        AddStock,
+    }
 }

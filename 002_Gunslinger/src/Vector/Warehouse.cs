@@ -14,7 +14,7 @@ namespace Gunslinger.Vector {
     public class Warehouse : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public Warehouse() {
-            this.Url = "http://stock-service.example/warehouse.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["WarehouseUrl"] ?? "http://stock-service.example/warehouse.asmx";
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://stock-service.example/StockAmendAccess", RequestNamespace="http://stock-service.example/", ResponseNamespace="http://stock-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
