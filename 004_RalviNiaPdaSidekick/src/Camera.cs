@@ -160,7 +160,7 @@ namespace RalviNia.Pda.Sidekick
                 if (decoder != null) return decoder.Text;
 
                 // Try harder
-                reader.TryHarder = true;
+                reader.Options.TryHarder = true;
                 decoder = reader.Decode(bmp);
 
                 // Return result

@@ -67,6 +67,15 @@ namespace RalviNia.Pda.Sidekick
             return GetImage(assemblyPath, size);
         }
 
+        /// <summary>
+        /// Job status images that mark a task as actioned (accepted) or aborted (declined).
+        /// </summary>
+        public static class JobStatus
+        {
+            public const int Accepted = (int)BL.JobBL.JobStatus.Completed;
+            public const int Declined = (int)BL.JobBL.JobStatus.Aborted;
+        }
+
         public static Image GetJobStatusImage(int jobStatusId, ImageSize size)
         {
             var assemblyPath = @"RalviNia.Pda.Sidekick.Images.JobStatus._" + (int)size + @"." + jobStatusId + @".png";
@@ -385,7 +394,7 @@ namespace RalviNia.Pda.Sidekick
             }
             finally 
             {
-                if (iImage != null)
+                if (iImage != null && Marshal.IsComObject(iImage))
             {
                 Marshal.ReleaseComObject(iImage);
             }

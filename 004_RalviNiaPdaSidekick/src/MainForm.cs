@@ -257,9 +257,9 @@ namespace RalviNia.Pda.Sidekick
             mnuMenu.Enabled = true;
             Timing.Visible = false;
 
-            Menu.MenuItems.Remove(TaskListControl.Menu);
-            Menu.MenuItems.Remove(StockListControl.Menu);
-            Menu.MenuItems.Remove(Timing.Menu);
+            if (Menu.MenuItems.Contains(TaskListControl.Menu)) Menu.MenuItems.Remove(TaskListControl.Menu);
+            if (Menu.MenuItems.Contains(StockListControl.Menu)) Menu.MenuItems.Remove(StockListControl.Menu);
+            if (Menu.MenuItems.Contains(Timing.Menu)) Menu.MenuItems.Remove(Timing.Menu);
 
             if (!Menu.MenuItems.Contains(JobListControl.Menu))
             {
@@ -280,9 +280,9 @@ namespace RalviNia.Pda.Sidekick
             mnuMenu.Enabled = false;
             Timing.Visible = false;
 
-            Menu.MenuItems.Remove(JobListControl.Menu);
-            Menu.MenuItems.Remove(StockListControl.Menu);
-            Menu.MenuItems.Remove(Timing.Menu);
+            if (Menu.MenuItems.Contains(JobListControl.Menu)) Menu.MenuItems.Remove(JobListControl.Menu);
+            if (Menu.MenuItems.Contains(StockListControl.Menu)) Menu.MenuItems.Remove(StockListControl.Menu);
+            if (Menu.MenuItems.Contains(Timing.Menu)) Menu.MenuItems.Remove(Timing.Menu);
 
             if (!Menu.MenuItems.Contains(TaskListControl.Menu))
             {
@@ -305,9 +305,9 @@ namespace RalviNia.Pda.Sidekick
             }
             mnuMenu.Enabled = false;
 
-            Menu.MenuItems.Remove(JobListControl.Menu);
-            Menu.MenuItems.Remove(TaskListControl.Menu);
-            Menu.MenuItems.Remove(Timing.Menu);
+            if (Menu.MenuItems.Contains(JobListControl.Menu)) Menu.MenuItems.Remove(JobListControl.Menu);
+            if (Menu.MenuItems.Contains(TaskListControl.Menu)) Menu.MenuItems.Remove(TaskListControl.Menu);
+            if (Menu.MenuItems.Contains(Timing.Menu)) Menu.MenuItems.Remove(Timing.Menu);
 
             if (!Menu.MenuItems.Contains(StockListControl.Menu))
             {
@@ -330,8 +330,8 @@ namespace RalviNia.Pda.Sidekick
                 RegionalPortal.Visible = false;
             }
 
-            Menu.MenuItems.Remove(JobListControl.Menu);
-            Menu.MenuItems.Remove(TaskListControl.Menu);
+            if (Menu.MenuItems.Contains(JobListControl.Menu)) Menu.MenuItems.Remove(JobListControl.Menu);
+            if (Menu.MenuItems.Contains(TaskListControl.Menu)) Menu.MenuItems.Remove(TaskListControl.Menu);
 
             if (!Menu.MenuItems.Contains(Timing.Menu))
             {
@@ -355,9 +355,9 @@ namespace RalviNia.Pda.Sidekick
             RegionalPortal.BringToFront();
             RegionalPortal.Populate(UserId);
 
-            Menu.MenuItems.Remove(JobListControl.Menu);
-            Menu.MenuItems.Remove(TaskListControl.Menu);
-            Menu.MenuItems.Remove(Timing.Menu);
+            if (Menu.MenuItems.Contains(JobListControl.Menu)) Menu.MenuItems.Remove(JobListControl.Menu);
+            if (Menu.MenuItems.Contains(TaskListControl.Menu)) Menu.MenuItems.Remove(TaskListControl.Menu);
+            if (Menu.MenuItems.Contains(Timing.Menu)) Menu.MenuItems.Remove(Timing.Menu);
         }
 
         public void ShowKeyboard()
@@ -401,7 +401,7 @@ namespace RalviNia.Pda.Sidekick
             var phoneNumber = Platform.GetPhoneNumber();
             var sid = string.IsNullOrEmpty(phoneNumber) ? "N/A" : phoneNumber;
 
-            UserMessages.About(userName, sidVersion, sid);
+            UserMessages.About(userName, sidVersion, sid, Phone.HasPhoneSignal(), Phone.HasWifiSignal());
         }
 
         void mnuTimeManagement_Click(object sender, EventArgs e)

@@ -13,6 +13,11 @@ using RalviNia.Pda.Sidekick.Utilities;
 using Microsoft.WindowsMobile.Samples.Location;
 using ProjectDAL = RalviNia.Pda.Sidekick.DAL.ProjectDAL;
 using Service = RalviNia.Pda.Sidekick.DAL.Service;
+using JobDTO = RalviNia.Pda.Sidekick.BL.Common.JobDTO;
+using OutletDTO = RalviNia.Pda.Sidekick.BL.Common.OutletDTO;
+using ProjectDTO = RalviNia.Pda.Sidekick.BL.Common.ProjectDTO;
+using QuestionPrePopulationDTO = RalviNia.Pda.Sidekick.BL.Common.QuestionPrePopulationDTO;
+using TaskDTO = RalviNia.Pda.Sidekick.BL.Common.TaskDTO;
 
 namespace RalviNia.Pda.Sidekick.BL
 {
@@ -503,6 +508,7 @@ namespace RalviNia.Pda.Sidekick.BL
                 if (!TaskBL.InsertOrUpdate(ntask)) { throw new ApplicationException("Unable to update task."); }
 
                 if (!TaskBL.MoveTaskFiles(otid, ntid)) { throw new ApplicationException("Unable to move taskfiles"); }
+                if (!TaskBL.Delete(otid)) { throw new ApplicationException("Unable to delete the local task."); }
             }
 
             return true;
@@ -728,7 +734,7 @@ namespace RalviNia.Pda.Sidekick.BL
                 if (timingInformation.Any())
                 {
                     // prevent updating when there are timings that have not been synced
-                    UserMessages.CannotUpdateJobsStarted();
+                    UserMessages.CannotUpdateTimingsNotSynced();
                     return false;
                 }
                 return true;

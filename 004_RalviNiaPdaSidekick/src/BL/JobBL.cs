@@ -223,15 +223,15 @@ namespace RalviNia.Pda.Sidekick.BL
             switch (order)
             {
                 case JobSortCondition.Scheduled:
-                    return JobDAL.FindByUserId(userId, "j.ScheduledDate", sortAscending ? BaseDAL.QueryOrder.asc : BaseDAL.QueryOrder.desc);
+                    return JobDAL.FindByUserId(userId, "j.ScheduledDate", sortAscending ? BaseDAL.QueryOrder.Ascending : BaseDAL.QueryOrder.Descending);
                 case JobSortCondition.Required:
-                    return JobDAL.FindByUserId(userId, "j.RequiredDate", sortAscending ? BaseDAL.QueryOrder.asc : BaseDAL.QueryOrder.desc);
+                    return JobDAL.FindByUserId(userId, "j.RequiredDate", sortAscending ? BaseDAL.QueryOrder.Ascending : BaseDAL.QueryOrder.Descending);
                 case JobSortCondition.JobType:
-                    return JobDAL.FindByUserId(userId, "j.TypeId", sortAscending ? BaseDAL.QueryOrder.asc : BaseDAL.QueryOrder.desc);
+                    return JobDAL.FindByUserId(userId, "j.TypeId", sortAscending ? BaseDAL.QueryOrder.Ascending : BaseDAL.QueryOrder.Descending);
                 case JobSortCondition.Client:
-                    return JobDAL.FindByUserId(userId, "c.Name", sortAscending ? BaseDAL.QueryOrder.asc : BaseDAL.QueryOrder.desc);
+                    return JobDAL.FindByUserId(userId, "c.Name", sortAscending ? BaseDAL.QueryOrder.Ascending : BaseDAL.QueryOrder.Descending);
                 case JobSortCondition.PostCode:
-                    return JobDAL.FindByUserId(userId, "o.PostCode", sortAscending ? BaseDAL.QueryOrder.asc : BaseDAL.QueryOrder.desc);
+                    return JobDAL.FindByUserId(userId, "o.PostCode", sortAscending ? BaseDAL.QueryOrder.Ascending : BaseDAL.QueryOrder.Descending);
             }
             throw new ApplicationException("Unknown order type");
         }

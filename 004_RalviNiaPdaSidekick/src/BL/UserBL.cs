@@ -17,6 +17,7 @@ using RalviNia.Pda.Sidekick.DAL.Project;
 using RalviNia.Pda.Sidekick.DAL.User;
 using RalviNia.Pda.Sidekick.Scalar;
 using RalviNia.Pda.Sidekick.Utilities;
+using UserDTO = RalviNia.Pda.Sidekick.BL.Common.UserDTO;
 
 namespace RalviNia.Pda.Sidekick.BL
 {

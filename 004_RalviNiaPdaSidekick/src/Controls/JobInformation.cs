@@ -57,8 +57,8 @@ namespace RalviNia.Pda.Sidekick.Controls
                 lblServiceLevelAnswer.Text = ((JobBL.ServiceLevel) job.ServiceLevelTypeId).ToString();
                 lblRequiredAnswer.Text = job.RequiredDate.ToString("dd-MMM-yy HH:mm");
                 lblScheduledAnswer.Text = job.ScheduledDate.ToString("dd-MMM-yy HH:mm");
-                lblProjectCodeAnswer.Text = project.Code.ProcessText();
-                lblClientAnswer.Text = client.Name.ProcessText();
+                lblProjectCodeAnswer.Text = UI.ProcessText(project.Code);
+                lblClientAnswer.Text = UI.ProcessText(client.Name);
                 lblMinutesAnswer.Text = job.EstimatedMinutes.HasValue ? job.EstimatedMinutes.Value.ToString() : "Not Specified";
                 lblProjectManagerAnswer.Text = project.ProjectManager;
                 lblProjectManagerPhoneNumberAnswer.Text = project.ProjectManagerPhoneNumber;
@@ -85,7 +85,7 @@ namespace RalviNia.Pda.Sidekick.Controls
         {
             lblInstructions.Text = string.IsNullOrEmpty(job.Instructions)
                                        ? "No Instructions."
-                                       : job.Instructions.ProcessText();
+                                       : UI.ProcessText(job.Instructions);
         }
 
         private void PopulateAddressTab(OutletDTO outlet)

@@ -107,7 +107,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                 TaskFileDTO taskFile = new TaskFileDTO
                 {
                     TaskId = TaskId,
-                    TaskFileTypeId = (int)TaskBL.TaskFileType.Photo,
+                    TaskFileTypeId = (int)TaskBL.TaskFileType.Image,
                     File = Drawing.ImageToByteArray(image),
                     EngineerComments = txtCaption.Text == PhotoTagText ? string.Empty : txtCaption.Text,
                     Width = image.Width,

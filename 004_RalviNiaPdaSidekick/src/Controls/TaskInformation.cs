@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RalviNia.Pda.Sidekick.BL.Common;
-using RalviNia.Pda.Sidekick.BL.TaskBL;
+using static RalviNia.Pda.Sidekick.BL.TaskBL;
 using RalviNia.Pda.Sidekick.Controls.Tasks;
 
 namespace RalviNia.Pda.Sidekick.Controls

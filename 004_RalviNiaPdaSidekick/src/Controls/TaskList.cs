@@ -357,10 +357,10 @@ namespace RalviNia.Pda.Sidekick.Controls
             btnDone.Visible = Job.StatusId == (int)JobBL.JobStatus.InProgress && taskControlVisible;
             btnNew.Visible = Job.StatusId == (int)JobBL.JobStatus.InProgress && taskControlVisible;
             btnSave.Visible = Job.StatusId == (int)JobBL.JobStatus.InProgress && taskControlVisible;
-            btnJobList.Visible = JobBL.CompletedStatuses.Contains((JobBL.JobStatus)Job.StatusId) || (Job.StatusId == (int)JobBL.JobStatus.Suspended && taskControlVisible);
-            pbStart.Visible = Job.StatusId == (int)JobBL.JobStatus.Suspended && taskControlVisible;
+            btnJobList.Visible = JobBL.CompletedStatuses.Contains((JobBL.JobStatus)Job.StatusId) || (Job.StatusId == (int)JobBL.JobStatus.Downloaded && taskControlVisible);
+            pbStart.Visible = Job.StatusId == (int)JobBL.JobStatus.Downloaded && taskControlVisible;
             pbDelete.Visible = Job.StatusId != (int)JobBL.JobStatus.Completed && CurrentTask.Started.HasValue;
-            pbEngineerComments.Visible = CurrentTaskControl.CanHaveComments && Job.StatusId != (int)JobBL.JobStatus.Suspended && taskControlVisible;
+            pbEngineerComments.Visible = CurrentTaskControl.CanHaveComments && Job.StatusId != (int)JobBL.JobStatus.Downloaded && taskControlVisible;
             pbStock.Visible = CurrentTaskControl.CanAttachStock && CurrentTask.Started.HasValue && !CurrentTask.Finished.HasValue && taskControlVisible;
 
             // Actions

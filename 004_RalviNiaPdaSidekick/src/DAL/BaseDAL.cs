@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using System.IO;
 using System.Linq;
 using RalviNia.Pda.Sidekick.Utilities;
 
@@ -18,12 +19,32 @@ namespace RalviNia.Pda.Sidekick.DAL
 
         static BaseDAL()
         {
+            if (!File.Exists(DatabasePath))
+            {
+                CreateDatabase();
+            }
             IO.MakeFileWritable(DatabasePath);
         }
 
         private static string DatabasePath
         {
-            get { return string.Format(@"{0}\{1}", IO.GetCurrentDirectory(), DatabaseFile); }
+            get { return Path.Combine(IO.GetCurrentDirectory(), DatabaseFile.Replace('\\', Path.DirectorySeparatorChar)); }
+        }
+
+        /// <summary>
+        ///     Creates the database from the schema shipped beside it (database/sidekick.sql).
+        /// </summary>
+        private static void CreateDatabase()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(DatabasePath));
+            var schema = File.ReadAllText(Path.Combine(Path.GetDirectoryName(DatabasePath), "sidekick.sql"));
+
+            using (var conn = new SQLiteConnection(ConnectionString))
+            using (var cmd = new SQLiteCommand(schema, conn))
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
 
         protected static string ConnectionString

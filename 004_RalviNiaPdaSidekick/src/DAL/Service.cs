@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net;
 using RalviNia.Pda.Sidekick.BL.Common;
 using RalviNia.Pda.Sidekick.BL.Task;
@@ -28,12 +29,12 @@ namespace RalviNia.Pda.Sidekick.DAL
         {
             try
             {
-                ScalarService.Url = "http://scalar.portal.example/scalar.asmx";
+                ScalarService.Url = ConfigurationManager.AppSettings["ScalarUrl"] ?? "http://scalar.portal.example/scalar.asmx";
                 return serviceMethod(1);
             }
             catch (WebException)
             {
-                ScalarService.Url = "https://scalar.portal.example/scalar.asmx";
+                ScalarService.Url = ConfigurationManager.AppSettings["ScalarSecureUrl"] ?? "https://scalar.portal.example/scalar.asmx";
                 return serviceMethod(1);
             }
         }
@@ -282,6 +283,11 @@ namespace RalviNia.Pda.Sidekick.DAL
                 Logging.SaveException(x);
                 return false;
             }
+        }
+
+        public static bool UploadExceptions(string username, string hashedPassword, string xml)
+        {
+            return SpiderService.SubmitPdaMessages(username, hashedPassword, xml);
         }
 
         public static int NegativeStockCount(string username, string hashedPassword)

@@ -326,6 +326,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                     CreatedLocally = reader.GetBoolean(reader.GetOrdinal("CreatedLocally"))
                 });
             }
+            reader.Close();
             return list;
         }
 

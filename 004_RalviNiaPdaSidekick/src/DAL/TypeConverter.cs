@@ -7,6 +7,15 @@ using RalviNia.Pda.Sidekick.Scalar;
 using RalviNia.Pda.Sidekick.Spider;
 using RalviNia.Pda.Sidekick.Utilities;
 using DTO = RalviNia.Pda.Sidekick.BL.Common;
+using ClientDTO = RalviNia.Pda.Sidekick.BL.Common.ClientDTO;
+using JobDTO = RalviNia.Pda.Sidekick.BL.Common.JobDTO;
+using OutletDTO = RalviNia.Pda.Sidekick.BL.Common.OutletDTO;
+using ProjectDTO = RalviNia.Pda.Sidekick.BL.Common.ProjectDTO;
+using QuestionPrePopulationDTO = RalviNia.Pda.Sidekick.BL.Common.QuestionPrePopulationDTO;
+using StockDTO = RalviNia.Pda.Sidekick.BL.Common.StockDTO;
+using StockKitDTO = RalviNia.Pda.Sidekick.BL.Common.StockKitDTO;
+using TaskDTO = RalviNia.Pda.Sidekick.BL.Common.TaskDTO;
+using UserDTO = RalviNia.Pda.Sidekick.BL.Common.UserDTO;
 
 namespace RalviNia.Pda.Sidekick.DAL
 {

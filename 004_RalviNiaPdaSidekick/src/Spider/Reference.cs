@@ -15,7 +15,7 @@ namespace RalviNia.Pda.Sidekick.Spider {
     public class JobService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public JobService() {
-            this.Url = "http://api.fieldjobs.example/jobservice.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["SpiderUrl"] ?? "http://api.fieldjobs.example/jobservice.asmx";
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://fieldjobs.example/GetCompressedDataSetWithVersion", RequestNamespace="http://fieldjobs.example/", ResponseNamespace="http://fieldjobs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -28,7 +28,7 @@ namespace RalviNia.Pda.Sidekick.Utilities
         }
         public static string GetCurrentDirectory()
         {
-            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+            return Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         }
         public static bool DownloadFile(string fileUrl, string savePath, EventHandler<DownloadProgressEventArgs> progressCallBack)
         {

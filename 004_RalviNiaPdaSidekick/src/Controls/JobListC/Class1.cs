@@ -158,7 +158,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
 					pbJobType.Size));
 
 			ImageManager.DisposeOfImage(pbJobStatus);
-			if (job.JobStatusId != (int)JobBL.JobStatus.Open)
+			if (job.JobStatusId != (int)JobBL.JobStatus.Downloaded)
 			{
 				pbJobStatus.Image = ImageManager.GetJobStatusImage(job.JobStatusId,
 					ImageManager.GetSuggestedImageSize(
@@ -166,7 +166,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
 			}
 
 			ImageManager.DisposeOfImage(pbSlaType);
-			if (job.JobServiceLevelId != (int)JobBL.JobServiceLevel.Standard)
+			if (job.JobServiceLevelId != (int)JobBL.ServiceLevel.RequiredBy)
 			{
 				pbSlaType.Image = ImageManager.GetServiceLevelImage(job.JobServiceLevelId,
 					ImageManager.GetSuggestedImageSize(
@@ -185,7 +185,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
 			if (job.HasPatTest)
 			{
 				pbPatRequired.Image = ImageManager.GetTaskImage(
-						(int)TaskBL.TaskType.PATtest,
+						(int)TaskBL.TaskType.PatTest,
 						ImageManager.GetSuggestedImageSize(
 							pbPatRequired.Size),
 						false);
@@ -325,12 +325,12 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
             this.lblProjectClient = new System.Windows.Forms.Label();
             this.lblPostCode = new System.Windows.Forms.Label();
             this.lblOutletName = new System.Windows.Forms.Label();
-            this.pictureBox5 = new RalviNia.Pda.Sidekick.Controls.JobListC.TransparentPictureBox();
-            this.pbSlaType = new RalviNia.Pda.Sidekick.Controls.JobListC.TransparentPictureBox();
-            this.pbJobInstructions = new RalviNia.Pda.Sidekick.Controls.JobListC.TransparentPictureBox();
-            this.pbPatRequired = new RalviNia.Pda.Sidekick.Controls.JobListC.TransparentPictureBox();
-            this.pbJobStatus = new RalviNia.Pda.Sidekick.Controls.JobListC.TransparentPictureBox();
-            this.pbJobType = new RalviNia.Pda.Sidekick.Controls.JobListC.TransparentPictureBox();
+            this.pictureBox5 = new RalviNia.Pda.Sidekick.Controls.TransparentPictureBox();
+            this.pbSlaType = new RalviNia.Pda.Sidekick.Controls.TransparentPictureBox();
+            this.pbJobInstructions = new RalviNia.Pda.Sidekick.Controls.TransparentPictureBox();
+            this.pbPatRequired = new RalviNia.Pda.Sidekick.Controls.TransparentPictureBox();
+            this.pbJobStatus = new RalviNia.Pda.Sidekick.Controls.TransparentPictureBox();
+            this.pbJobType = new RalviNia.Pda.Sidekick.Controls.TransparentPictureBox();
             this.pnlRight.SuspendLayout();
             this.pnlLeft.SuspendLayout();
             this.pnlCentre.SuspendLayout();

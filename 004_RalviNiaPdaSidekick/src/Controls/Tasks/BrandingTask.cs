@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalviNia.Pda.Sidekick.BL.Common;
-using RalviNia.Pda.Sidekick.BL.TaskBL;
+using static RalviNia.Pda.Sidekick.BL.TaskBL;
 
 namespace RalviNia.Pda.Sidekick.Controls.Tasks
 {

@@ -222,7 +222,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                 TaskFileDTO file = new TaskFileDTO
                 {
                     TaskId = Task.Id,
-                    TaskFileTypeId = (int) FileFormatType.Image,
+                    TaskFileTypeId = (int) TaskBL.TaskFileType.Image,
                     File = Drawing.ImageToByteArray(image),
                     EngineerComments = txtCaption.Text == PhotoTagText ? string.Empty : txtCaption.Text,
                     Width = image.Width,

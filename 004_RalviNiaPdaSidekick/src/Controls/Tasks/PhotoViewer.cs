@@ -51,7 +51,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
         public void Populate(int taskId)
         {
             this.TaskId = taskId;
-            TaskFileIds = TaskBL.TaskFileIds(taskId, (int)TaskBL.FileType.Photo);
+            TaskFileIds = TaskBL.TaskFileIds(taskId, (int)TaskBL.TaskFileType.Image);
             Index = 0;
 
             DisplayPhoto();
@@ -150,7 +150,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     var photoId = TaskFileIds[Index];
                     if (TaskBL.DeleteTaskFileById(photoId, TaskId))
                     {
-                        TaskFileIds = TaskBL.TaskFileIds(TaskId, (int)TaskBL.FileType.Photo);
+                        TaskFileIds = TaskBL.TaskFileIds(TaskId, (int)TaskBL.TaskFileType.Image);
                         Index = Math.Max(--Index, 0);
 
                         DisplayPhoto();

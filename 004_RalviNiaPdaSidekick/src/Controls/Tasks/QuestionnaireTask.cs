@@ -202,7 +202,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             // outside these six adds no control, and the CurrentAnswer read below then throws.
             switch (question.AnswerTypeId)
             {
-                case (int)AnswerTypeEnum.String:
+                case (int)QuestionnaireBL.AnswerType.String:
                     var stringAnswer = new StringAnswer
                         {
                             AnswerValue = answer,
@@ -216,7 +216,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     inputPanel.Enabled = true;
                     pnlAnswer.Controls.Add(stringAnswer);
                     break;
-                case (int)AnswerTypeEnum.Integer:
+                case (int)QuestionnaireBL.AnswerType.Integer:
                     var integerAnswer = new IntegerAnswer
                         {
                             AnswerValue = answer,
@@ -230,7 +230,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     inputPanel.Enabled = true;
                     pnlAnswer.Controls.Add(integerAnswer);
                     break;
-                case (int)AnswerTypeEnum.Boolean:
+                case (int)QuestionnaireBL.AnswerType.Boolean:
                     var booleanAnswer = new BooleanAnswer
                         {
                             AnswerValue = answer,
@@ -243,7 +243,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     inputPanel.Enabled = false;
                     pnlAnswer.Controls.Add(booleanAnswer);
                     break;
-                case (int)AnswerTypeEnum.DropDown:
+                case (int)QuestionnaireBL.AnswerType.DropDown:
                     // These list types get the saved answer through Populate together with the
                     // list type, so a question without a DropDownTypeId is rejected before any
                     // control is built.
@@ -262,7 +262,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     inputPanel.Enabled = false;
                     pnlAnswer.Controls.Add(dropDownAnswer);
                     break;
-                case (int)AnswerTypeEnum.MultiSelect:
+                case (int)QuestionnaireBL.AnswerType.Selection:
                     if (!question.DropDownTypeId.HasValue) throw new ApplicationException("DropdowntypeId is null and is not expected to be.");
 
                     var multiSelectAnswer = new MultiSelectAnswer
@@ -278,7 +278,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     inputPanel.Enabled = false;
                     pnlAnswer.Controls.Add(multiSelectAnswer);
                     break;
-                case (int)AnswerTypeEnum.Barcode:
+                case (int)QuestionnaireBL.AnswerType.Barcode:
                     var barcodeAnswer = new BarcodeAnswer
                         {
                             AnswerValue = answer,

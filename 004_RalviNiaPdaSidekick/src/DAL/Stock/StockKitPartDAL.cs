@@ -235,7 +235,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
                                        FROM   StockKitPart
                                        WHERE  PartStockId = @partStockId", conn))
                     {
-                        command.Parameters.AddWithValue("@PartStockId", partStockId);
+                        command.Parameters.AddWithValue("@partStockId", partStockId);
 
                         conn.Open();
 

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using RalviNia.Pda.Sidekick.BL.Common;
-using RalviNia.Pda.Sidekick.BL.TaskBL;
+using RalviNia.Pda.Sidekick.BL;
+using static RalviNia.Pda.Sidekick.BL.TaskBL;
 using RalviNia.Pda.Sidekick.Utilities;
 using System.Drawing;
-using RalviNia.Pda.Sidekick.Controls.Graphics;
 
 namespace RalviNia.Pda.Sidekick.Controls.Tasks.Installation
 {

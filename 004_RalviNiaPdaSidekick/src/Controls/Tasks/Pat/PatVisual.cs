@@ -112,7 +112,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Pat
         {
             InitializeComponent();
 
-            Size size = ImageManager.GetSuggestedImageSize(pbBack.Size);
+            ImageManager.ImageSize size = ImageManager.GetSuggestedImageSize(pbBack.Size);
             pbBack.Image = ImageManager.GetArrowImage(size, ImageManager.ArrowDirection.Left);
 
             size = ImageManager.GetSuggestedImageSize(pbIssues.Size);

@@ -1,0 +1,2 @@
+<%@ WebService Language="C#" Class="SidekickServer.ScalarService, SidekickServer" %>
+<%-- Stand-in for the Scalar web service (see ../ScalarService.cs). --%>
