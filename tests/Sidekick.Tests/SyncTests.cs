@@ -199,6 +199,7 @@ public class SyncTests : IDisposable
             Logging.Username = "engineer";
             new ApplicationException("tick test").SaveException();
             ScheduledTasksBL.ResetCounter();
+            typeof(ScheduledTasksBL).GetProperty("InternalDeliveryCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0); // no count seen before (other tests tick too)
 
             var notices = ScheduledTasksBL.Run(userId);
             Set("GpsPosition", null);

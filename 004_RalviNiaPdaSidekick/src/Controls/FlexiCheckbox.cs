@@ -82,6 +82,7 @@ namespace RalviNia.Pda.Sidekick.Controls
             // lblText
             // 
             lblText.BackColor = Color.WhiteSmoke;
+            lblText.Font = new Font("Tahoma", 9F, FontStyle.Regular); // own font: an inherited one would be asked of this control's Font, i.e. of lblText again
             lblText.Dock = DockStyle.Fill;
             lblText.Location = new Point(48, 0);
             lblText.Name = "lblText";

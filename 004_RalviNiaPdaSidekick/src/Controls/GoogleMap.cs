@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Net;
+using System.Configuration;
 using System.IO;
 using System.Drawing;
 using RalviNia.Pda.Sidekick.Utilities;
@@ -48,7 +49,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                 if (string.IsNullOrEmpty(postCode))
                     return false;
 
-                var url = string.Format("http://maps.googleapis.com/maps/api/staticmap?center={0}&zoom={4}&size={1}x{2}&key={3}&sensor=false&markers=color:green%7C{0}", postCode, pbMap.Width, pbMap.Height, Key, zoomLevel);
+                var url = string.Format((ConfigurationManager.AppSettings["GoogleMapUrl"] ?? "http://maps.googleapis.com/maps/api/staticmap") + "?center={0}&zoom={4}&size={1}x{2}&key={3}&sensor=false&markers=color:green%7C{0}", postCode, pbMap.Width, pbMap.Height, Key, zoomLevel);
                 var wr  = WebRequest.Create(url);
                 var ws  = wr.GetResponse();
                 

@@ -34,6 +34,9 @@ namespace RalviNia.Pda.Sidekick.Controls
         {
             InitializeComponent();
 
+            // the device's controls take no colour from their parent; Mono's would show black on black here
+            pnlAddress.BackColor = SystemColors.Control;
+
             pbPhone.Image = ImageManager.GetPhoneImage(ImageManager.GetSuggestedImageSize(pbPhone.Size));
             pbDirections.Image = ImageManager.GetDirectionsImage(ImageManager.GetSuggestedImageSize(pbDirections.Size));
             pbHide.Image = ImageManager.GetHideImage(ImageManager.GetSuggestedImageSize(pbHide.Size));

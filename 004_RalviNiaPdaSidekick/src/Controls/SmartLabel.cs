@@ -116,7 +116,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                     AdjustedText += " " + aL[i];
                 }
                 RequiredHeight = (int)g.MeasureString(AdjustedText, Font).Height + Border * 2;
-                Height = RequiredHeight;
+                if (Dock != DockStyle.Fill) Height = RequiredHeight; // a filling label's height is its parent's (else Mono resizes it back and forth)
             }
             Invalidate();
         }

@@ -103,6 +103,10 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
 		public JobLine()
 		{
 			InitializeComponent();
+
+			// a tap on a label reaches the device's panel beneath it; Mono's labels take it themselves
+			foreach (Control label in pnlCentre.Controls) label.Click += pnlCentre_Click;
+			foreach (Control label in pnlRight.Controls) label.Click += pnlRight_Click;
 		}
 
 		public void Populate(JobListDTO job)
