@@ -34,13 +34,13 @@ public class JobScreensTests : IDisposable
         Assert.Contains("No jobs are on this device, perform a download now?", said);
     }
 
-    // leaves an empty database, the settings and the tick's delivery count as a new start finds them
+    // leaves an empty database, the settings and the tick's counts as a new start finds them
     public void Dispose()
     {
         form.Dispose();
         server.Dispose();
         foreach (var key in new[] { "CameraPicture", "GoogleMapUrl" }) typeof(SyncTests).GetMethod("Set", Any).Invoke(null, new object[] { key, null });
-        typeof(ScheduledTasksBL).GetProperty("InternalDeliveryCount", Any).SetValue(null, 0, null);
+        foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" }) typeof(ScheduledTasksBL).GetProperty(count, Any).SetValue(null, 0, null);
         typeof(SyncTests).GetMethod("Fresh", Any).Invoke(null, null);
     }
 
@@ -177,6 +177,11 @@ public class JobScreensTests : IDisposable
 
         Button("btnDone", DialogResult.No); // no PAT test needed
         Assert.True(TaskBL.FindById(5001).Actioned.Value);
+        Assert.IsType<PhotoTask>(Task);
+        Func<int, Control> tab = id => F<Control>(F<TaskTabList>(Tasks, "taskTabList").Controls.OfType<TaskTab>().Single(t => t.TaskId == id), "pnlContent");
+        Click(tab(5001)); // back to the done task, which is read only
+        Assert.False(Assert.IsType<MaintenanceTask>(Task).DoneButtonEnabled);
+        Click(tab(5002));
         Assert.IsType<PhotoTask>(Task);
         Click(F<MenuItem>(Tasks, "Menu").MenuItems[0]); // abort the task, with a reason
         F<TextBox>(comments, "txtTaskComments").Text = "Camera broken";

@@ -48,6 +48,9 @@ public class TaskScreensTests : IDisposable
         Sync("Set", "CameraPicture", null);
         form.Dispose();
         server.Dispose();
+        foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" }) // each login ticks
+            typeof(ScheduledTasksBL).GetProperty(count, Any).SetValue(null, 0, null);
+        Sync("Fresh"); // no downloaded user left for the other tests
     }
 
     static T F<T>(object o, string name)
