@@ -44,7 +44,7 @@ public class JobScreensTests : IDisposable
         typeof(SyncTests).GetMethod("Fresh", Any).Invoke(null, null);
     }
 
-    static T F<T>(object o, string name)
+    internal static T F<T>(object o, string name)
     {
         for (var t = o as Type ?? o.GetType(); t != null; t = t.BaseType)
         {
@@ -56,12 +56,12 @@ public class JobScreensTests : IDisposable
         throw new MissingMemberException(name);
     }
 
-    static T Find<T>(Control parent) where T : Control
+    internal static T Find<T>(Control parent) where T : Control
     {
         return parent.Controls.Cast<Control>().SelectMany(c => new[] { c as T }.Concat(new[] { Find<T>(c) })).FirstOrDefault(c => c != null);
     }
 
-    static void Click(object control)
+    internal static void Click(object control)
     {
         var item = control as MenuItem;
         if (item != null) item.PerformClick();
@@ -69,7 +69,9 @@ public class JobScreensTests : IDisposable
     }
 
     // runs act, answering each message box with the next reply (OK when none is left) and noting its text
-    void Do(Action act, params DialogResult[] replies)
+    void Do(Action act, params DialogResult[] replies) { Answer(said, act, replies); }
+
+    internal static void Answer(List<string> said, Action act, params DialogResult[] replies)
     {
         var queue = new Queue<DialogResult>(replies);
         using (var timer = new Timer { Interval = 100, Enabled = true })

@@ -13,6 +13,7 @@ using RalviNia.Pda.Sidekick.Controls.Tasks;
 using RalviNia.Pda.Sidekick.Controls.Tasks.Installation;
 using RalviNia.Pda.Sidekick.Controls.Timing;
 using Xunit;
+using static JobScreensTests;
 
 // Photos, stock, the support menu and the rules the task screens rest on: MainForm under Xvfb, logged in as the
 // stand-in's engineer with the download it offers, against stubs/SidekickServer (started as SyncTests starts it).
@@ -53,44 +54,8 @@ public class TaskScreensTests : IDisposable
         Sync("Fresh"); // no downloaded user left for the other tests
     }
 
-    static T F<T>(object o, string name)
-    {
-        for (var t = o.GetType(); t != null; t = t.BaseType)
-        {
-            var f = t.GetField(name, Any);
-            if (f != null) return (T)f.GetValue(o);
-            var p = t.GetProperty(name, Any);
-            if (p != null) return (T)p.GetValue(o, null);
-        }
-        throw new MissingMemberException(name);
-    }
-
-    static T Find<T>(Control parent) where T : Control
-    {
-        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c as T, Find<T>(c) }).FirstOrDefault(c => c != null);
-    }
-
-    static void Click(object control)
-    {
-        var item = control as MenuItem;
-        if (item != null) item.PerformClick();
-        else typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
-    }
-
-    // runs act, answering each message box with the next reply (OK when none is left) and noting its text
-    void Do(Action act, params DialogResult[] replies)
-    {
-        var queue = new Queue<DialogResult>(replies);
-        using (var timer = new Timer { Interval = 100, Enabled = true })
-        {
-            timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f =>
-            {
-                said.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                f.DialogResult = queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
-            });
-            act();
-        }
-    }
+    // runs act, answering each message box (JobScreensTests.Answer)
+    void Do(Action act, params DialogResult[] replies) { JobScreensTests.Answer(said, act, replies); }
 
     TaskList Tasks { get { return F<TaskList>(form, "TaskListControl"); } }
 
