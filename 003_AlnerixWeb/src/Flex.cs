@@ -50,10 +50,10 @@ namespace Alnerix.Web {
 		public string BalanceLastNightString {
 			get {
 				if (_BalanceLastNight < new TimeSpan(0, 0, 0, 0)) {
-					return "-" + _BalanceLastNight.TotalHours.ToString() + ":" + _BalanceLastNight.TotalMinutes.ToString();
+					return "-" + TimeSpanToString(_BalanceLastNight.Duration());
 				}
 				else {
-					return "+" + _BalanceLastNight.TotalHours.ToString() + ":" + _BalanceLastNight.TotalMinutes.ToString();
+					return "+" + TimeSpanToString(_BalanceLastNight);
 				}
 			}
 		}

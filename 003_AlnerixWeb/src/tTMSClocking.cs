@@ -41,7 +41,7 @@ namespace Alnerix.Web
         public const string cLatitude = "Latitude";
         public const string cLongitude = "Longitude";
         const string cTmsClk = "tmsclk";
-        const string cTimeFormat = "hh:mm:ss";
+        const string cTimeFormat = "HH:mm:ss";
         string DateTimeFormat = "dd-MM-yyyy HH:mm:ss";
         string DateFormat = "dd-MM-yyyy";
         bool fBatchMode = false;

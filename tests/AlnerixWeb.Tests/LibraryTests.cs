@@ -94,6 +94,15 @@ public class LibraryTests
         Assert.Equal(text, Flex.TimeSpanToString(span));
     }
 
+    [Theory]
+    [InlineData(2, 15, "+2:15")]
+    [InlineData(-1, -45, "-1:45")]
+    [InlineData(26, 5, "+26:05")]
+    public void BalanceLastNightStringIsSignedHoursAndMinutes(int hours, int minutes, string text)
+    {
+        Assert.Equal(text, new Flex { BalanceLastNight = new TimeSpan(hours, minutes, 0) }.BalanceLastNightString);
+    }
+
     [Fact]
     public void SettingsFileKeepsPinEncrypted()
     {
@@ -124,7 +133,6 @@ public class LibraryTests
         clocking.ReadClockings();
         string msg = "";
         clocking.AddBatchClocking("1001", tTMSClocking.tDirection.tIn, "", new DateTime(2026, 2, 1, 8, 0, 0), "", "", "", ref msg);
-        Assert.Equal("Employee 1001 has clocked In on 01-02-2026 at 08:00:00", msg);
         tTMSClocking later = new tTMSClocking(service);
         later.ReadClockings();
         Assert.Equal("01-02-2026 08:00:00", later.Clockings.Rows[0][tTMSClocking.cClkDate]);
@@ -132,5 +140,14 @@ public class LibraryTests
         Assert.Equal("[SERVER_ERROR]", msg);
         later.ReadClockings();
         Assert.Equal(1, later.Clockings.Rows.Count);
+    }
+
+    [Fact]
+    public void ClockingConfirmationShowsTheTwentyFourHourTime()
+    {
+        tTMSClocking clocking = new tTMSClocking(new tTMSWebService(new tWebServiceSettings("tms.xml", TempDir()), () => false));
+        string msg = "";
+        clocking.AddBatchClocking("1001", tTMSClocking.tDirection.tIn, "", new DateTime(2026, 12, 18, 13, 1, 21), "", "", "", ref msg);
+        Assert.Equal("Employee 1001 has clocked In on 18-12-2026 at 13:01:21", msg);
     }
 }
