@@ -101,6 +101,14 @@ namespace SidekickServer
                     string path = Path.Combine(folder, "state.xml");
                     if (!File.Exists(path)) path = Path.Combine(folder, "seed.xml");
                     using (var stream = File.OpenRead(path)) current = (State)Serializer.Deserialize(stream);
+                    // The service sends an outlet's address lines as strings, empty where it has none
+                    // (TypeConverter.ExtractOutletDetails guards only PhoneNumber and OutletRef against null).
+                    foreach (JobPDA job in current.Jobs)
+                    {
+                        job.AddressOne = job.AddressOne ?? string.Empty;
+                        job.AddressTwo = job.AddressTwo ?? string.Empty;
+                        job.AddressThree = job.AddressThree ?? string.Empty;
+                    }
                 }
                 T result = action(current);
                 if (save)

@@ -1,5 +1,7 @@
 // Stand-in for Microsoft.WindowsMobile.Telephony.Phone (the handheld's phone line). No call can be placed
-// here: Talk records the number it was asked to call in LastNumberCalled.
+// here: Talk reports the number it was asked to call on stderr and records it in LastNumberCalled.
+using System;
+
 namespace Microsoft.WindowsMobile.Telephony
 {
     public class Phone
@@ -9,6 +11,7 @@ namespace Microsoft.WindowsMobile.Telephony
         public void Talk(string phoneNumber, bool showPrompt)
         {
             LastNumberCalled = phoneNumber;
+            Console.Error.WriteLine("Phone.Talk: calling " + phoneNumber + " (no phone line on this system)");
         }
     }
 }
