@@ -15,7 +15,7 @@ public class ErrorTests
             using (Ui.Login(s))
             {
                 Ui.Tap(Gun.FunctionList, "btnBookings_Click");
-                Ui.Tap(Ui.Get<Gunslinger.Controls.ActivitiyLine[]>(Gun.ActivityList, "_pickLines")[0], "pnlBack_Click");
+                Ui.Tap(Forms.F<Gunslinger.Controls.ActivitiyLine[]>(Gun.ActivityList, "_pickLines")[0], "pnlBack_Click");
                 Assert.Equal("Pick in progress or completed!", Ui.Seen.Single());
                 Assert.False(Gun.TaskList.Visible);
                 Assert.Equal("2", Ui.Activity(s, 301, "HeldBy"));
@@ -28,7 +28,7 @@ public class ErrorTests
     {
         using (StandIn s = Ui.Server())
         {
-            Ui.Point(s.Url("warehouse.asmx"));
+            Forms.Set("WarehouseUrl", s.Url("warehouse.asmx"));
             Assert.Equal(1, ((StockDto[])Gun.Scan("SID+1")).Single().StockId);
             Assert.Equal(3, ((LocationDto)Gun.Scan("WID+A-01")).LocationId);
             Assert.Equal("A-02", ((LocationDto)Gun.Scan("WHL+0004")).Ref);
@@ -51,7 +51,7 @@ public class ErrorTests
             Ui.Tap(Gun.FunctionList, "btnMovement_Click");
             Gun.BarcodeScanned("A-01");
             Gun.BarcodeScanned("HOSE-3M");
-            Ui.Get<System.Windows.Forms.TextBox>(Gun.StockMovement, "txtQty").Text = "7";
+            Forms.F<System.Windows.Forms.TextBox>(Gun.StockMovement, "txtQty").Text = "7";
             Ui.Tap(Gun.StockMovement, "btnOK_Click");
             Assert.Equal(new[] { "Not a valid Stock Code", "Not enough stock in that Location" }, Ui.Seen);
             Assert.Equal(6, Ui.Quantity(s, 3, 5));

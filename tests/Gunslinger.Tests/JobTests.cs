@@ -10,7 +10,7 @@ using Xunit;
 // Each job from the program's start against the stand-in warehouse server, its result read back from the server.
 public class JobTests
 {
-    static ActivitiyLine Line(int i) { return Ui.Get<ActivitiyLine[]>(Gun.ActivityList, "_pickLines")[i]; }
+    static ActivitiyLine Line(int i) { return Forms.F<ActivitiyLine[]>(Gun.ActivityList, "_pickLines")[i]; }
 
     [Fact]
     public void LoginChecksThePinThenOffersTheUsersWarehouses()
@@ -19,9 +19,9 @@ public class JobTests
         using (Holster h = Ui.Login(s, "1", "9999"))
         {
             Assert.Equal("Invalid Login!", Ui.Seen.Single());
-            Ui.Get<TextBox>(h, "txtPIN").Text = "1234";
+            Forms.F<TextBox>(h, "txtPIN").Text = "1234";
             Ui.Tap(h, "btnLogin_Click");
-            Assert.Equal(new[] { "Select...", "Northtown Depot", "Southville Store" }, ((WarehouseDto[])Ui.Get<ComboBox>(h, "cbWarehouse").DataSource).Select(w => w.Name));
+            Assert.Equal(new[] { "Select...", "Northtown Depot", "Southville Store" }, ((WarehouseDto[])Forms.F<ComboBox>(h, "cbWarehouse").DataSource).Select(w => w.Name));
         }
     }
 
@@ -40,7 +40,7 @@ public class JobTests
     static void Pick(string rack, string quantity)
     {
         Gun.BarcodeScanned(rack);
-        Ui.Get<TextBox>(Gun.RackList, "txtQuantity").Text = quantity;
+        Forms.F<TextBox>(Gun.RackList, "txtQuantity").Text = quantity;
         Ui.Tap(Gun.RackList, "btnOK_Click");
     }
 
@@ -51,25 +51,25 @@ public class JobTests
         using (Ui.Login(s))
         {
             Ui.Tap(Gun.FunctionList, "btnPicks_Click");
-            Ui.Get<TextBox>(Gun.ActivityList, "txtFilter").Text = "install";
+            Forms.F<TextBox>(Gun.ActivityList, "txtFilter").Text = "install";
             Ui.Tap(Gun.ActivityList, "btnSearch_Click");
             Assert.Equal(102, Line(0).Activity.ActivityId);
-            Ui.Get<TextBox>(Gun.ActivityList, "txtFilter").Text = "";
+            Forms.F<TextBox>(Gun.ActivityList, "txtFilter").Text = "";
             Ui.Tap(Gun.ActivityList, "btnSearch_Click");
             Ui.Tap(Line(0), "pnlBack_Click");
             Assert.Equal("1", Ui.Activity(s, 101, "HeldBy"));
             Ui.Tap(Gun.TaskList, "btnAction_Click");
             Gun.BarcodeScanned("PUMP-01");
             Pick("A-01", "4");
-            Ui.Tap(Ui.Get<PickLine[]>(Gun.TaskList, "_lines")[1], "pbIcon_Click");
+            Ui.Tap(Forms.F<PickLine[]>(Gun.TaskList, "_lines")[1], "pbIcon_Click");
             Pick("B-01", "6");
             Ui.Tap(Gun.TaskList, "btnAction_Click");
-            DeliveryOptions options = Ui.Get<DeliveryOptions>(Gun.TaskList, "deliveryOptions");
-            Ui.Get<RadioButton>(options, "rbBoxes").Checked = true;
-            Ui.Get<TextBox>(options, "txtQuantity").Text = "2";
-            Ui.Get<TextBox>(options, "txtWeight").Text = "35";
+            DeliveryOptions options = Forms.F<DeliveryOptions>(Gun.TaskList, "deliveryOptions");
+            Forms.F<RadioButton>(options, "rbBoxes").Checked = true;
+            Forms.F<TextBox>(options, "txtQuantity").Text = "2";
+            Forms.F<TextBox>(options, "txtWeight").Text = "35";
             Ui.Tap(options, "btnConfirm_Click");
-            Assert.Contains("'CN000101'", Ui.Get<Label>(options, "lblResult").Text);
+            Assert.Contains("'CN000101'", Forms.F<Label>(options, "lblResult").Text);
             Ui.Tap(options, "btnOk_Click");
             Assert.Empty(Ui.Seen);
             Assert.Equal(new[] { 4, 14 }, new[] { Ui.Quantity(s, 3, 1), Ui.Quantity(s, 5, 2) });
@@ -85,11 +85,11 @@ public class JobTests
         {
             Ui.Tap(Gun.FunctionList, "btnCollections_Click");
             Ui.Tap(Line(0), "pnlBack_Click");
-            SignPad pad = Ui.Get<SignPad>(Gun.EngineerCollect, "signPad");
+            SignPad pad = Forms.F<SignPad>(Gun.EngineerCollect, "signPad");
             Ui.Call(pad, "SignMouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
             Ui.Call(pad, "SignMouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 90, 40, 0));
             Ui.Call(pad, "SignMouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 90, 40, 0));
-            Assert.True(Ui.Get<Button>(Gun.EngineerCollect, "btnAccept").Enabled);
+            Assert.True(Forms.F<Button>(Gun.EngineerCollect, "btnAccept").Enabled);
             Ui.Tap(Gun.EngineerCollect, "btnAccept_Click");
             Assert.Empty(Ui.Seen);
             Assert.Equal("3", Ui.Activity(s, 201, "StatusId"));
@@ -102,15 +102,15 @@ public class JobTests
     {
         Ui.Tap(Line(0), "pnlBack_Click");
         Ui.Tap(Gun.TaskList, "btnAction_Click");
-        Ui.Tap(Ui.Get<PickLine[]>(Gun.TaskList, "_lines")[0], "pbIcon_Click");
+        Ui.Tap(Forms.F<PickLine[]>(Gun.TaskList, "_lines")[0], "pbIcon_Click");
         StockMovement move = Gun.StockMovement;
         if (code != null) Gun.BarcodeScanned(code);
         else
         {
-            Ui.Get<ManualInput>(move, "StockManual").TextBoxText = "PUMP-01";
+            Forms.F<ManualInput>(move, "StockManual").TextBoxText = "PUMP-01";
             move.ManualCheck();
         }
-        Ui.Get<TextBox>(move, "txtQty").Text = quantity;
+        Forms.F<TextBox>(move, "txtQty").Text = quantity;
         Ui.Tap(move, "btnOK_Click");
         Gun.BarcodeScanned(into);
         Ui.Tap(move, "btnSubmit_Click");
@@ -144,9 +144,9 @@ public class JobTests
             Ui.Tap(Gun.ReturnCount, "btnSubmit_Click");
             Assert.Equal("7", Ui.Activity(s, 501, "StatusId"));
             Ui.Tap(Line(0), "pnlBack_Click");
-            Control[] rows = Ui.Get<Panel>(Gun.ReturnCount, "pnlList").Controls.Cast<Control>().ToArray();
-            Ui.Get<TextBox>(rows[0], "txtCount").Text = "2";
-            Ui.Get<TextBox>(rows[1], "txtCount").Text = "1";
+            Control[] rows = Forms.F<Panel>(Gun.ReturnCount, "pnlList").Controls.Cast<Control>().ToArray();
+            Forms.F<TextBox>(rows[0], "txtCount").Text = "2";
+            Forms.F<TextBox>(rows[1], "txtCount").Text = "1";
             Ui.Boxes("Yes");
             Ui.Tap(Gun.ReturnCount, "btnSubmit_Click");
             Assert.Equal("Return Count Successfully Processed!", Ui.Seen.Last());
@@ -158,7 +158,7 @@ public class JobTests
     {
         Gun.BarcodeScanned(location);
         Gun.BarcodeScanned(code);
-        Ui.Get<TextBox>(Gun.LocationBalance, "txtCount").Text = count;
+        Forms.F<TextBox>(Gun.LocationBalance, "txtCount").Text = count;
         Ui.Tap(Gun.LocationBalance, "btnSubmit_Click");
     }
 
@@ -171,14 +171,14 @@ public class JobTests
             Ui.Tap(Gun.FunctionList, "btnMovement_Click");
             Gun.BarcodeScanned("A-01");
             Gun.BarcodeScanned("HOSE-3M");
-            Ui.Get<TextBox>(Gun.StockMovement, "txtQty").Text = "2";
+            Forms.F<TextBox>(Gun.StockMovement, "txtQty").Text = "2";
             Ui.Tap(Gun.StockMovement, "btnOK_Click");
             Gun.BarcodeScanned("B-02");
             Ui.Tap(Gun.StockMovement, "btnSubmit_Click");
             Assert.Equal(new[] { 4, 2 }, new[] { Ui.Quantity(s, 3, 5), Ui.Quantity(s, 6, 5) });
             Ui.Tap(Gun.FunctionList, "btnFind_Click");
             Gun.BarcodeScanned("HOSE-3M");
-            Assert.Equal(new[] { "A-01", "B-02", "GOODS-IN" }, Ui.Get<Panel>(Gun.StockFind, "pnlStockFound").Controls.Cast<RackLine>().Select(r => r.Dto.Ref).OrderBy(r => r));
+            Assert.Equal(new[] { "A-01", "B-02", "GOODS-IN" }, Forms.F<Panel>(Gun.StockFind, "pnlStockFound").Controls.Cast<RackLine>().Select(r => r.Dto.Ref).OrderBy(r => r));
             Ui.Boxes("Yes");
             Ui.Tap(Gun.FunctionList, "btnCheck_Click");
             Balance("B-01", "VALVE-22", "25");
@@ -197,16 +197,16 @@ public class JobTests
             Ui.Tap(Gun.FunctionList, "btnCheck_Click");
             LocationBalance check = Gun.LocationBalance;
             Gun.barcode_OnRead(null, new ReaderData("B-01"));
-            Assert.Equal("B-01", Ui.Get<Label>(Gun.GunStatus, "lblBarcode").Text);
-            Ui.Get<ManualInput>(check, "locationManual").TextBoxText = "A-01";
+            Assert.Equal("B-01", Forms.F<Label>(Gun.GunStatus, "lblBarcode").Text);
+            Forms.F<ManualInput>(check, "locationManual").TextBoxText = "A-01";
             Ui.Call(check, "btnLocVali_Click");
-            Ui.Get<ManualInput>(check, "stockManual").TextBoxText = "10+HOSE-3M";
+            Forms.F<ManualInput>(check, "stockManual").TextBoxText = "10+HOSE-3M";
             Ui.Call(check, "btnStockVali_Click");
-            Ui.Get<TextBox>(check, "txtCount").Text = "7";
+            Forms.F<TextBox>(check, "txtCount").Text = "7";
             Ui.Boxes("Yes");
             Ui.Tap(check, "btnSubmit_Click");
             Assert.Equal(7, Ui.Quantity(s, 3, 5));
-            Assert.Equal("7 x HOSE-3M in A-01", Ui.Get<Label>(Ui.Get<HistoryLine[]>(Gun.History, "_lines")[0], "lblNarrative").Text);
+            Assert.Equal("7 x HOSE-3M in A-01", Forms.F<Label>(Forms.F<HistoryLine[]>(Gun.History, "_lines")[0], "lblNarrative").Text);
         }
     }
 
@@ -219,7 +219,7 @@ public class JobTests
         {
             string seed = Path.Combine(s.Site, "App_Data/seed.xml");
             File.WriteAllText(seed, File.ReadAllText(seed).Replace("<Latest><Version>0<", "<Latest><Version>1<"));
-            Ui.Point(s.Url("warehouse.asmx"));
+            Forms.Set("WarehouseUrl", s.Url("warehouse.asmx"));
             Ui.Boxes("Yes");
             try
             {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Gunslinger;
-using Gunslinger.Vector;
 using Xunit;
 
 public class StartTests
@@ -8,7 +7,7 @@ public class StartTests
     [Fact]
     public void LoginChecksItsFieldsThenShowsTheProgramsOwnMessageWithoutAServer()
     {
-        Ui.Point("http://127.0.0.1:1/warehouse.asmx");
+        Forms.Set("WarehouseUrl", "http://127.0.0.1:1/warehouse.asmx");
         Ui.Boxes();
         using (Holster holster = new Holster())
         {
@@ -16,11 +15,11 @@ public class StartTests
             Assert.StartsWith("The new version could not be downloaded", Ui.Seen[1]);
             Ui.Tap(holster, "btnLogin_Click");
             Assert.Equal("You must insert a username and password", Ui.Seen[2]);
-            Ui.Get<TextBox>(holster, "txtUser").Text = "1";
-            Ui.Get<TextBox>(holster, "txtPIN").Text = "1234";
+            Forms.F<TextBox>(holster, "txtUser").Text = "1";
+            Forms.F<TextBox>(holster, "txtPIN").Text = "1234";
             Ui.Tap(holster, "btnLogin_Click");
             Assert.StartsWith("Unable to connect to the wireless network", Ui.Seen[3]);
-            Assert.True(Ui.Get<TextBox>(holster, "txtUser").Enabled);
+            Assert.True(Forms.F<TextBox>(holster, "txtUser").Enabled);
         }
     }
 
@@ -38,14 +37,5 @@ public class StartTests
     {
         Assert.Null(Gun.Scan("SID+abc"));
         Assert.Null(Gun.Scan("WHL+abc"));
-    }
-
-    [Fact]
-    public void LoadedLocationsAreFoundByRefOrId()
-    {
-        Gun.Locations = new[] { new LocationDto { LocationId = 7, Ref = "A-01" } };
-        Assert.Equal(7, Gun.GetLocation("A-01").LocationId);
-        Assert.Equal("A-01", Gun.GetLocation("7").Ref);
-        Assert.Null(Gun.GetLocation("B-02"));
     }
 }

@@ -2,21 +2,18 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Gunslinger;
+using static Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 static class Ui
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-
     // Texts of the message boxes shown so far; each is answered with the first of Answers it offers, else its first button.
     public static readonly List<string> Seen = new List<string>();
     public static string[] Answers = { "OK" };
@@ -43,28 +40,17 @@ static class Ui
         timer.Start();
     }
 
-    // Points the program's WarehouseUrl setting at the given server. The first proxy puts System.Web's configuration
-    // system in place under Mono; its appSettings collection is then kept, and is made writable here.
-    public static void Point(string url)
-    {
-        new Gunslinger.Vector.Warehouse().Dispose();
-        NameValueCollection settings = ConfigurationManager.AppSettings;
-        typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Any).SetValue(settings, false, null);
-        settings["WarehouseUrl"] = url;
-        if (ConfigurationManager.AppSettings["WarehouseUrl"] != url) throw new InvalidOperationException("WarehouseUrl not set");
-    }
-
     // Starts the program against the stand-in as Holster does, logs in and chooses the first warehouse.
     public static Holster Login(StandIn server, string user = "1", string pin = "1234")
     {
-        Point(server.Url("warehouse.asmx"));
+        Forms.Set("WarehouseUrl", server.Url("warehouse.asmx"));
         Boxes();
         Holster holster = new Holster();
         holster.Show();
-        Get<TextBox>(holster, "txtUser").Text = user;
-        Get<TextBox>(holster, "txtPIN").Text = pin;
+        F<TextBox>(holster, "txtUser").Text = user;
+        F<TextBox>(holster, "txtPIN").Text = pin;
         Tap(holster, "btnLogin_Click");
-        if (Get<ComboBox>(holster, "cbWarehouse").Enabled) Get<ComboBox>(holster, "cbWarehouse").SelectedIndex = 1;
+        if (F<ComboBox>(holster, "cbWarehouse").Enabled) F<ComboBox>(holster, "cbWarehouse").SelectedIndex = 1;
         return holster;
     }
 
@@ -86,12 +72,6 @@ static class Ui
     {
         return State(server).Descendants("Balance")
             .Where(b => (int)b.Element("LocationId") == locationId && (int)b.Element("StockId") == stockId).Sum(b => (int)b.Element("Quantity"));
-    }
-
-    public static T Get<T>(object owner, string name)
-    {
-        Type type = owner as Type ?? owner.GetType();
-        return (T)type.GetField(name, Any).GetValue(owner is Type ? null : owner);
     }
 
     public static object Call(object owner, string method, params object[] args)

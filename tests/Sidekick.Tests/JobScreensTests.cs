@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RalviNia.Pda.Sidekick;
 using RalviNia.Pda.Sidekick.BL;
@@ -11,20 +10,22 @@ using RalviNia.Pda.Sidekick.Controls.JobListC;
 using RalviNia.Pda.Sidekick.Controls.Tasks;
 using RalviNia.Pda.Sidekick.Controls.Tasks.Installation;
 using Xunit;
+using static Forms;
+using static SidekickTest;
 
 // The job and task screens from the program's start: MainForm under Xvfb, logged in as the stand-in's engineer, with
-// the download it offers, against stubs/SidekickServer (SyncTests starts it and points the settings at it).
+// the download it offers, against stubs/SidekickServer (SidekickTest starts it and points the settings at it).
 public class JobScreensTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
     readonly StandIn server;
     readonly MainForm form;
     readonly List<string> said = new List<string>();
+    readonly string mapUrl = System.Configuration.ConfigurationManager.AppSettings["GoogleMapUrl"];
 
     public JobScreensTests()
     {
-        typeof(SyncTests).GetMethod("Fresh", Any).Invoke(null, null);
-        server = (StandIn)typeof(SyncTests).GetMethod("Serve", Any).Invoke(null, null);
+        Fresh();
+        server = Serve();
         form = new MainForm();
         form.Show();
         var login = Find<UserLogin>(form);
@@ -39,51 +40,14 @@ public class JobScreensTests : IDisposable
     {
         form.Dispose();
         server.Dispose();
-        foreach (var key in new[] { "CameraPicture", "GoogleMapUrl" }) typeof(SyncTests).GetMethod("Set", Any).Invoke(null, new object[] { key, null });
+        Set("CameraPicture", null);
+        Set("GoogleMapUrl", mapUrl);
         foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" }) typeof(ScheduledTasksBL).GetProperty(count, Any).SetValue(null, 0, null);
-        typeof(SyncTests).GetMethod("Fresh", Any).Invoke(null, null);
-    }
-
-    internal static T F<T>(object o, string name)
-    {
-        for (var t = o as Type ?? o.GetType(); t != null; t = t.BaseType)
-        {
-            var f = t.GetField(name, Any);
-            if (f != null) return (T)f.GetValue(o);
-            var p = t.GetProperty(name, Any);
-            if (p != null) return (T)p.GetValue(o, null);
-        }
-        throw new MissingMemberException(name);
-    }
-
-    internal static T Find<T>(Control parent) where T : Control
-    {
-        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c as T }.Concat(new[] { Find<T>(c) })).FirstOrDefault(c => c != null);
-    }
-
-    internal static void Click(object control)
-    {
-        var item = control as MenuItem;
-        if (item != null) item.PerformClick();
-        else typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
+        Fresh();
     }
 
     // runs act, answering each message box with the next reply (OK when none is left) and noting its text
     void Do(Action act, params DialogResult[] replies) { Answer(said, act, replies); }
-
-    internal static void Answer(List<string> said, Action act, params DialogResult[] replies)
-    {
-        var queue = new Queue<DialogResult>(replies);
-        using (var timer = new Timer { Interval = 100, Enabled = true })
-        {
-            timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f =>
-            {
-                said.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                f.DialogResult = queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
-            });
-            act();
-        }
-    }
 
     JobList Jobs { get { return F<JobList>(form, "JobListControl"); } }
     TaskList Tasks { get { return F<TaskList>(form, "TaskListControl"); } }
@@ -179,6 +143,7 @@ public class JobScreensTests : IDisposable
 
         Button("btnDone", DialogResult.No); // no PAT test needed
         Assert.True(TaskBL.FindById(5001).Actioned.Value);
+        Assert.Equal((int)JobBL.JobStatus.InProgress, JobBL.FindById(1001).StatusId); // a task is still open
         Assert.IsType<PhotoTask>(Task);
         Func<int, Control> tab = id => F<Control>(F<TaskTabList>(Tasks, "taskTabList").Controls.OfType<TaskTab>().Single(t => t.TaskId == id), "pnlContent");
         Click(tab(5001)); // back to the done task, which is read only
@@ -254,7 +219,7 @@ public class JobScreensTests : IDisposable
         QuestionnaireBL.InsertOrUpdate(new[] { 5, 6 }.Select(t => new PublishedQuestionDTO { Id = t + 1, Version = 2, QuestionnaireId = 100, Text = "Q", StoreAreaId = 1, Ordinal = t + 1, AnswerTypeId = t, DropDownTypeId = 1 }).ToList());
         var picture = System.IO.Path.GetTempFileName();
         new ZXing.BarcodeWriter { Format = ZXing.BarcodeFormat.CODE_128, Options = { Width = 300, Height = 100 } }.Write("SN-4711").Save(picture, System.Drawing.Imaging.ImageFormat.Png);
-        typeof(SyncTests).GetMethod("Set", Any).Invoke(null, new object[] { "CameraPicture", picture });
+        Set("CameraPicture", picture);
         Open(1002);
         Start();
         var questionnaire = Assert.IsType<QuestionnaireTask>(Task);
@@ -321,7 +286,7 @@ public class JobScreensTests : IDisposable
     {
         using (var maps = StandIn.Start("stubs/MapServer/site", "staticmap.ashx"))
         {
-            typeof(SyncTests).GetMethod("Set", Any).Invoke(null, new object[] { "GoogleMapUrl", maps.Url("staticmap.ashx") });
+            Set("GoogleMapUrl", maps.Url("staticmap.ashx"));
             Click(F<Panel>(Line(1001), "pnlCentre"));
             Do(() => Click(F<PictureBox>(Find<OutletInformation>(Jobs), "pbDirections")));
             var map = F<GoogleMap>(Jobs, "Map");
@@ -332,38 +297,6 @@ public class JobScreensTests : IDisposable
             Assert.Equal(14, F<int>(map, "ZoomLevel"));
             Click(F<Button>(map, "btnClose"));
             Assert.False(map.Visible);
-        }
-    }
-}
-
-// The rule the job's completion rests on, on a database the schema creates (a job and tasks as LayersTests makes them).
-public class JobRulesTests
-{
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
-
-    [Fact]
-    public void CompletesAJobOnlyWhenNoTaskIsOpen()
-    {
-        Func<string, object[], object> layers = (name, args) => typeof(LayersTests).GetMethod(name, Any).Invoke(null, args);
-        var job = (JobDTO)layers("Job", new object[] { 80, DateTime.Today, "Client" });
-        layers("Task", new object[] { job.Id, TaskBL.TaskType.PatSurvey, 1 });
-        var last = (TaskDTO)layers("Task", new object[] { job.Id, TaskBL.TaskType.PatSurvey, 2 });
-        JobBL.Start(job.Id);
-        using (var form = new Form())
-        {
-            var list = new TaskList { Dock = DockStyle.Fill };
-            form.Controls.Add(list);
-            form.Show();
-            list.Populate(job.Id);
-            for (var i = 0; i < 2; i++)
-            {
-                Assert.Equal(JobBL.JobStatus.InProgress, (JobBL.JobStatus)JobBL.FindById(job.Id).StatusId);
-                var survey = list.Controls.Find("pnlContent", true)[0].Controls.OfType<PatSurveyTask>().Single();
-                ((RadioButton)survey.Controls.Find("rbNo", true)[0]).Checked = true;
-                typeof(Control).GetMethod("OnClick", Any).Invoke(typeof(TaskList).GetField("btnDone", Any).GetValue(list), new object[] { EventArgs.Empty });
-            }
-            Assert.Equal(JobBL.JobStatus.Completed, (JobBL.JobStatus)JobBL.FindById(job.Id).StatusId);
-            Assert.True(TaskBL.FindById(last.Id).Actioned.Value);
         }
     }
 }

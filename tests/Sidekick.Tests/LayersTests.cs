@@ -10,6 +10,7 @@ using RalviNia.Pda.Sidekick.DAL;
 using RalviNia.Pda.Sidekick.DAL.Project;
 using RalviNia.Pda.Sidekick.Spider;
 using Xunit;
+using static SidekickTest;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -18,22 +19,7 @@ public class LayersTests
 {
     static int nextId = 100;
 
-    static LayersTests()
-    {
-        var db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "database", "sidekick.db");
-        if (File.Exists(db)) File.Delete(db);
-    }
-
-    static JobDTO Job(int userId, DateTime scheduled, string client = "Client")
-    {
-        var id = nextId++;
-        ClientBL.InsertOrUpdate(new ClientDTO { Id = id, Name = client });
-        ProjectBL.InsertOrUpdate(new ProjectDTO { Id = id, Code = "P" + id, ClientId = id, PhotoWidth = 320, PhotoHeight = 240 });
-        OutletBL.Insert(new OutletDTO { Id = id, Name = "Outlet", Reference = "", AddressOne = "", AddressTwo = "", AddressThree = "", PostCode = "AB1 2CD", PhoneNumber = "", ClientId = id });
-        var job = new JobDTO { Id = id, AssignedToUserId = userId, OutletId = id, ProjectId = id, Reference = "R" + id, TypeId = 1, StatusId = 3, RequiredDate = scheduled.AddDays(1), ScheduledDate = scheduled, Instructions = "Ring first", EngineerComments = "", ServiceLevelTypeId = 1 };
-        Assert.True(JobBL.InsertOrUpdate(job));
-        return job;
-    }
+    static LayersTests() { Fresh(); }
 
     static TaskDTO Task(int jobId, TaskBL.TaskType type, int ordinal)
     {

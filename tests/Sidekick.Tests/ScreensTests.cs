@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RalviNia.Pda.Sidekick;
 using RalviNia.Pda.Sidekick.BL;
@@ -9,62 +9,29 @@ using RalviNia.Pda.Sidekick.Controls;
 using RalviNia.Pda.Sidekick.Controls.JobListC;
 using RalviNia.Pda.Sidekick.DAL.Project;
 using Xunit;
+using static Forms;
+using static SidekickTest;
 
-// The screens under Xvfb, on the database that LayersTests starts afresh.
+// The screens under Xvfb, on a database that the shipped schema creates.
 public class ScreensTests
 {
-    static int nextId = 6000;
-
-    static ScreensTests()
-    {
-        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(LayersTests).TypeHandle);
-    }
-
-    static void Job(int userId)
-    {
-        var id = nextId++;
-        ClientBL.InsertOrUpdate(new ClientDTO { Id = id, Name = "Client" });
-        ProjectBL.InsertOrUpdate(new ProjectDTO { Id = id, Code = "P" + id, ClientId = id });
-        OutletBL.Insert(new OutletDTO { Id = id, Name = "Outlet", Reference = "", AddressOne = "", AddressTwo = "", AddressThree = "", PostCode = "AB1 2CD", PhoneNumber = "", ClientId = id });
-        Assert.True(JobBL.InsertOrUpdate(new JobDTO { Id = id, AssignedToUserId = userId, OutletId = id, ProjectId = id, Reference = "", TypeId = 1, StatusId = 3, RequiredDate = DateTime.Today, ScheduledDate = DateTime.Today.AddDays(id - 6000), Instructions = "", EngineerComments = "", ServiceLevelTypeId = 1 }));
-    }
-
-    static T Find<T>(Control parent, string name = null) where T : Control
-    {
-        var all = name == null ? parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())) : parent.Controls.Find(name, true);
-        return all.OfType<T>().First();
-    }
-
-    static void Click(Control control)
-    {
-        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-    }
-
-    // a message box would wait for a user: close any and fail
-    static void NoDialogs(Form main, Action act)
-    {
-        string seen = null;
-        using (var timer = new Timer { Interval = 500, Enabled = true })
-        {
-            timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != main).ToList().ForEach(f => { seen = f.Text; f.Close(); });
-            act();
-        }
-        Assert.Null(seen);
-    }
+    static ScreensTests() { Fresh(); }
 
     [Fact]
     public void LogsInOfflineOnTheMainFormAndReachesTheJobList()
     {
         UserDAL.InsertOrUpdate(new UserDTO { Id = 61, Username = "screens", Password = Security.Hash("pw") });
-        Job(61);
+        Job(61, DateTime.Today);
 
         using (var form = new MainForm())
         {
             form.Show();
             var login = Find<UserLogin>(form);
-            Find<TextBox>(login, "txtUser").Text = "screens";
-            Find<TextBox>(login, "txtPassword").Text = "pw";
-            NoDialogs(form, () => Find<Button>(login, "btnLogin").PerformClick());
+            F<TextBox>(login, "txtUser").Text = "screens";
+            F<TextBox>(login, "txtPassword").Text = "pw";
+            var said = new List<string>();
+            Answer(said, () => F<Button>(login, "btnLogin").PerformClick());
+            Assert.Empty(said);
 
             var jobs = Find<JobList>(form);
             Assert.False(login.Visible);
@@ -75,7 +42,7 @@ public class ScreensTests
     [Fact]
     public void PagesTheJobListTenJobsAtATime()
     {
-        for (var i = 0; i < 12; i++) Job(62);
+        for (var i = 0; i < 12; i++) Job(62, DateTime.Today.AddDays(i));
 
         using (var form = new Form())
         {
@@ -87,11 +54,11 @@ public class ScreensTests
             Func<int> shown = () => list.Controls.Find("pnlJobList", true)[0].Controls.OfType<JobLine>().Count(l => l.Visible);
 
             Assert.Equal(10, shown());
-            Click(Find<Control>(pager, "pbForward"));
+            Click(F<Control>(pager, "pbForward"));
             Assert.Equal(new[] { 1, 2 }, new[] { pager.PageIndex, shown() });
-            Click(Find<Control>(pager, "pbForward")); // already on the last page
+            Click(F<Control>(pager, "pbForward")); // already on the last page
             Assert.Equal(1, pager.PageIndex);
-            Click(Find<Control>(pager, "pbBack"));
+            Click(F<Control>(pager, "pbBack"));
             Assert.Equal(new[] { 0, 10 }, new[] { pager.PageIndex, shown() });
         }
     }

@@ -1,63 +1,27 @@
 using System;
-using System.Collections.Specialized;
-using System.Configuration;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Xml.Linq;
 using RalviNia.Pda.Sidekick;
 using RalviNia.Pda.Sidekick.BL;
 using RalviNia.Pda.Sidekick.BL.Common;
 using RalviNia.Pda.Sidekick.Controls.Timing;
-using RalviNia.Pda.Sidekick.DAL;
 using RalviNia.Pda.Sidekick.Utilities;
 using Xunit;
+using static Forms;
+using static SidekickTest;
 
 // The jobs that talk to the server, through the BL as the program joins them, against the stand-in stubs/SidekickServer.
 public class SyncTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
     static readonly XNamespace Ns = "http://tempuri.org/";
 
+    // each job starts on an empty database, as on a new device, and leaves one for the other tests
     public SyncTests() { Fresh(); }
 
     public void Dispose() { Fresh(); }
-
-    // starts each job on an empty database, as on a new device, and leaves one for the other tests
-    static void Fresh()
-    {
-        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(LayersTests).TypeHandle);
-        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(BaseDAL).TypeHandle);
-        File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "database", "sidekick.db"));
-        typeof(BaseDAL).GetMethod("CreateDatabase", Any).Invoke(null, null);
-    }
-
-    // Sets a setting of the program's config. Once a SOAP proxy exists, Mono reads AppSettings through System.Web's
-    // configuration, which keeps one collection.
-    static void Set(string key, string value)
-    {
-        new RalviNia.Pda.Sidekick.Spider.JobService().Dispose();
-        NameValueCollection settings = ConfigurationManager.AppSettings;
-        typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Any).SetValue(settings, false, null);
-        settings[key] = value;
-    }
-
-    // Points the program's Scalar and Spider settings at root (a stand-in, or a closed port).
-    static void Point(string root)
-    {
-        Set("ScalarUrl", root + "scalar.asmx");
-        Set("ScalarSecureUrl", root + "scalar.asmx");
-        Set("SpiderUrl", root + "jobservice.asmx");
-        typeof(Service).GetField("_spiderService", Any).SetValue(null, null);
-    }
-
-    static StandIn Serve()
-    {
-        var s = StandIn.Start("stubs/SidekickServer/site", "scalar.asmx");
-        Point(s.Url(""));
-        return s;
-    }
 
     static XElement State(StandIn s)
     {
@@ -77,22 +41,6 @@ public class SyncTests : IDisposable
         var userId = LogIn();
         Assert.True(DataSyncronisationBL.DownloadData(null, userId));
         return userId;
-    }
-
-    // runs act, closing the message boxes it shows; returns their texts
-    static string Dialogs(Action act)
-    {
-        var seen = "";
-        using (var timer = new System.Windows.Forms.Timer { Interval = 300, Enabled = true })
-        {
-            timer.Tick += (o, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList().ForEach(f =>
-            {
-                seen += f.GetType().GetField("msgbox_text", Any).GetValue(f);
-                f.Close();
-            });
-            act();
-        }
-        return seen;
     }
 
     [Fact]
@@ -174,7 +122,9 @@ public class SyncTests : IDisposable
             UserBL.InsertTiming(userId, ClockingType.StartNonOperational, now.AddHours(-3), now, "Lunch");
             UserBL.InsertTiming(userId, ClockingType.StopNonOperational, now.AddHours(-2), now, "Lunch");
             UserBL.InsertTiming(userId, ClockingType.ClockOut, now.AddHours(-1), now, "");
-            Assert.Contains("Timing information has not been synced", Dialogs(() => Assert.False(DataSyncronisationBL.CanUpdateSoftware(userId))));
+            var said = new List<string>();
+            Answer(said, () => Assert.False(DataSyncronisationBL.CanUpdateSoftware(userId)));
+            Assert.Contains("Timing information has not been synced", said.Single());
 
             Assert.True(DataSyncronisationBL.SyncTimingInformation(userId));
             Assert.Equal(4, State(s).Descendants(Ns + "TimingEntryPda").Count());
@@ -199,7 +149,7 @@ public class SyncTests : IDisposable
             Logging.Username = "engineer";
             new ApplicationException("tick test").SaveException();
             ScheduledTasksBL.ResetCounter();
-            typeof(ScheduledTasksBL).GetProperty("InternalDeliveryCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0); // no count seen before (other tests tick too)
+            typeof(ScheduledTasksBL).GetProperty("InternalDeliveryCount", Any).SetValue(null, 0); // no count seen before (other tests tick too)
 
             var notices = ScheduledTasksBL.Run(userId);
             Set("GpsPosition", null);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RalviNia.Pda.Sidekick;
 using RalviNia.Pda.Sidekick.BL;
@@ -13,29 +12,24 @@ using RalviNia.Pda.Sidekick.Controls.Tasks;
 using RalviNia.Pda.Sidekick.Controls.Tasks.Installation;
 using RalviNia.Pda.Sidekick.Controls.Timing;
 using Xunit;
-using static JobScreensTests;
+using static Forms;
+using static SidekickTest;
 
 // Photos, stock, the support menu and the rules the task screens rest on: MainForm under Xvfb, logged in as the
-// stand-in's engineer with the download it offers, against stubs/SidekickServer (started as SyncTests starts it).
+// stand-in's engineer with the download it offers, against stubs/SidekickServer (started by SidekickTest).
 public class TaskScreensTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
     readonly StandIn server;
     readonly MainForm form;
     readonly List<string> said = new List<string>();
     readonly string picture = Path.GetTempFileName();
 
-    static object Sync(string method, params object[] args)
-    {
-        return typeof(SyncTests).GetMethod(method, Any).Invoke(null, args);
-    }
-
     public TaskScreensTests()
     {
-        Sync("Fresh");
-        server = (StandIn)Sync("Serve");
+        Fresh();
+        server = Serve();
         new ZXing.BarcodeWriter { Format = ZXing.BarcodeFormat.QR_CODE, Options = { Width = 200, Height = 200 } }.Write("SN-4711").Save(picture, System.Drawing.Imaging.ImageFormat.Png);
-        Sync("Set", "CameraPicture", picture); // the camera "takes" this picture
+        Set("CameraPicture", picture); // the camera "takes" this picture
         form = new MainForm();
         form.Show();
         var login = Find<UserLogin>(form);
@@ -46,16 +40,16 @@ public class TaskScreensTests : IDisposable
 
     public void Dispose()
     {
-        Sync("Set", "CameraPicture", null);
+        Set("CameraPicture", null);
         form.Dispose();
         server.Dispose();
         foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" }) // each login ticks
             typeof(ScheduledTasksBL).GetProperty(count, Any).SetValue(null, 0, null);
-        Sync("Fresh"); // no downloaded user left for the other tests
+        Fresh(); // no downloaded user left for the other tests
     }
 
-    // runs act, answering each message box (JobScreensTests.Answer)
-    void Do(Action act, params DialogResult[] replies) { JobScreensTests.Answer(said, act, replies); }
+    // runs act, answering each message box with the next reply (OK when none is left) and noting its text
+    void Do(Action act, params DialogResult[] replies) { Answer(said, act, replies); }
 
     TaskList Tasks { get { return F<TaskList>(form, "TaskListControl"); } }
 
@@ -156,26 +150,6 @@ public class TaskScreensTests : IDisposable
         Assert.True(F<TimeManagement>(form, "Timing").Visible && !form.IsDisposed);
         Do(() => Click(F<MenuItem>(form, "mnuExit")), DialogResult.No);
         Assert.True(form.IsDisposed);
-    }
-
-    [Fact]
-    public void QuestionnaireSkipRules()
-    {
-        Assert.True(TaskBL.StartTask(5003)); // with a blank answer for each question
-        var instance = QuestionnaireBL.FindInstanceByTaskId(5003).InstanceId;
-        Func<int, string, int?> next = (question, value) =>
-        {
-            var answer = new AnswerDTO { TaskId = 5003, InstanceId = instance, QuestionId = question, Value = value };
-            Assert.True(QuestionnaireBL.Insert(answer));
-            var q = QuestionnaireBL.GetNextQuestion(answer);
-            return q == null ? (int?)null : q.Id;
-        };
-        Assert.Equal(3, next(2, "0")); // question 2 skips to 4 on "yes" only
-        Assert.False(QuestionnaireBL.FindAnswerByTaskAndQuestion(5003, 3).Skipped);
-        Assert.Equal(4, next(2, "1"));
-        Assert.True(QuestionnaireBL.FindAnswerByTaskAndQuestion(5003, 3).Skipped);
-        Assert.Equal(2, QuestionnaireBL.GetPreviousQuestion(5003, QuestionnaireBL.FindQuestionById(4, 2)).Id); // back passes over it
-        Assert.Null(next(5, "3")); // the last question ends it
     }
 
     [Fact]

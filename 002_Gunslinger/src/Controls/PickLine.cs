@@ -261,6 +261,7 @@ namespace Gunslinger.Controls
             // 
             // pnlBack
             // 
+            // the device's controls take no colour from their parent; Mono's would show black on black here
             this.pnlBack.BackColor = System.Drawing.Color.White;
             this.pnlBack.Controls.Add(this.lblFirstLoc);
             this.pnlBack.Controls.Add(this.lblCount);
