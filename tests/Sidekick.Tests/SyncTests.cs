@@ -106,6 +106,7 @@ public class SyncTests : IDisposable
             Assert.Equal(new[] { "5002 fridge", "5007 extra" }, state.Descendants(Ns + "TaskFile").Select(f => f.Element(Ns + "TaskId").Value + " " + f.Element(Ns + "Comments").Value).OrderBy(x => x));
             var sent = state.Descendants(Ns + "UploadedJob").ToList();
             Assert.Equal(new[] { "1001", "1002" }, sent.Select(j => j.Element(Ns + "JobId").Value));
+            Assert.Contains(sent[0].Descendants(), e => e.Name.LocalName == "Tasks" && e.Elements().Any(t => t.Name.LocalName == "TaskId" && t.Value == "5007"));
             Assert.Contains(sent[1].Descendants(), e => e.Name.LocalName == "Answers" && e.Elements().Any(a => a.Name.LocalName == "QuestionId" && a.Value == "2"));
             Assert.Equal(new[] { "5", "5", "3" }, state.Descendants(Ns + "JobPDA").Take(3).Select(j => j.Element(Ns + "JobStatusId").Value)); // 1003 is still released
         }

@@ -605,24 +605,6 @@ namespace RalviNia.Pda.Sidekick.Spider {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public override DataSet Clone() {
-            JobDataSet cln = ((JobDataSet)(base.Clone()));
-            cln.InitVars();
-            cln.SchemaSerializationMode = this.SchemaSerializationMode;
-            return cln;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeTables() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected override bool ShouldSerializeRelations() {
-            return false;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void ReadXmlSerializable(XmlReader reader) {
             if ((this.DetermineSchemaSerializationMode(reader) == SchemaSerializationMode.IncludeSchema)) {
                 this.Reset();
@@ -800,67 +782,11 @@ namespace RalviNia.Pda.Sidekick.Spider {
             return type;
         }
 
-        public delegate void AnswersRowChangeEventHandler(object sender, AnswersRowChangeEvent e);
-
-        public delegate void QuestionnaireInstancesRowChangeEventHandler(object sender, QuestionnaireInstancesRowChangeEvent e);
-
-        public delegate void PublishedQuestionsRowChangeEventHandler(object sender, PublishedQuestionsRowChangeEvent e);
-
-        public delegate void PublishedQuestionnairesRowChangeEventHandler(object sender, PublishedQuestionnairesRowChangeEvent e);
-
-        public delegate void QuestionStoreAreasRowChangeEventHandler(object sender, QuestionStoreAreasRowChangeEvent e);
-
-        public delegate void DropDownTypesRowChangeEventHandler(object sender, DropDownTypesRowChangeEvent e);
-
-        public delegate void DropDownAnswersRowChangeEventHandler(object sender, DropDownAnswersRowChangeEvent e);
-
-        public delegate void NextStepsRowChangeEventHandler(object sender, NextStepsRowChangeEvent e);
-
-        public delegate void NextStepInstancesRowChangeEventHandler(object sender, NextStepInstancesRowChangeEvent e);
-
-        public delegate void PublishedReorderItemsRowChangeEventHandler(object sender, PublishedReorderItemsRowChangeEvent e);
-
-        public delegate void ReorderItemInstancesRowChangeEventHandler(object sender, ReorderItemInstancesRowChangeEvent e);
-
-        public delegate void ReorderItemVersionsRowChangeEventHandler(object sender, ReorderItemVersionsRowChangeEvent e);
-
-        public delegate void JobsRowChangeEventHandler(object sender, JobsRowChangeEvent e);
-
         public delegate void JobEventsRowChangeEventHandler(object sender, JobEventsRowChangeEvent e);
 
         public delegate void TaskStockItemsRowChangeEventHandler(object sender, TaskStockItemsRowChangeEvent e);
 
         public delegate void StockRowChangeEventHandler(object sender, StockRowChangeEvent e);
-
-        public delegate void PatTestTaskRowChangeEventHandler(object sender, PatTestTaskRowChangeEvent e);
-
-        public delegate void OutletsRowChangeEventHandler(object sender, OutletsRowChangeEvent e);
-
-        public delegate void TaskFilesRowChangeEventHandler(object sender, TaskFilesRowChangeEvent e);
-
-        public delegate void MiscellaneousRowChangeEventHandler(object sender, MiscellaneousRowChangeEvent e);
-
-        public delegate void StoreStockKitsRowChangeEventHandler(object sender, StoreStockKitsRowChangeEvent e);
-
-        public delegate void StockBusinessAreasRowChangeEventHandler(object sender, StockBusinessAreasRowChangeEvent e);
-
-        public delegate void StockCategoriesRowChangeEventHandler(object sender, StockCategoriesRowChangeEvent e);
-
-        public delegate void AbortCodesRowChangeEventHandler(object sender, AbortCodesRowChangeEvent e);
-
-        public delegate void RepairTypesRowChangeEventHandler(object sender, RepairTypesRowChangeEvent e);
-
-        public delegate void MiniQuestionnairesRowChangeEventHandler(object sender, MiniQuestionnairesRowChangeEvent e);
-
-        public delegate void TasksRowChangeEventHandler(object sender, TasksRowChangeEvent e);
-
-        public delegate void GaltatiaStoreAreasRowChangeEventHandler(object sender, GaltatiaStoreAreasRowChangeEvent e);
-
-        public delegate void GaltatiaStoreItemsRowChangeEventHandler(object sender, GaltatiaStoreItemsRowChangeEvent e);
-
-        public delegate void GaltatiaStoreItemOptionsRowChangeEventHandler(object sender, GaltatiaStoreItemOptionsRowChangeEvent e);
-
-        public delegate void GaltatiaStoreItemValuesRowChangeEventHandler(object sender, GaltatiaStoreItemValuesRowChangeEvent e);
 
         public delegate void QuestionnaireHistoryRowChangeEventHandler(object sender, QuestionnaireHistoryRowChangeEvent e);
     }
