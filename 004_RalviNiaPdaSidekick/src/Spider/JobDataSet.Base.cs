@@ -165,112 +165,7 @@ namespace RalviNia.Pda.Sidekick.Spider {
             if ((this.DetermineSchemaSerializationMode(info, context) == SchemaSerializationMode.IncludeSchema)) {
                 DataSet ds = new DataSet();
                 ds.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
-                if ((ds.Tables["Answers"] != null)) {
-                    base.Tables.Add(new AnswersDataTable(ds.Tables["Answers"]));
-                }
-                if ((ds.Tables["QuestionnaireInstances"] != null)) {
-                    base.Tables.Add(new QuestionnaireInstancesDataTable(ds.Tables["QuestionnaireInstances"]));
-                }
-                if ((ds.Tables["PublishedQuestions"] != null)) {
-                    base.Tables.Add(new PublishedQuestionsDataTable(ds.Tables["PublishedQuestions"]));
-                }
-                if ((ds.Tables["PublishedQuestionnaires"] != null)) {
-                    base.Tables.Add(new PublishedQuestionnairesDataTable(ds.Tables["PublishedQuestionnaires"]));
-                }
-                if ((ds.Tables["QuestionStoreAreas"] != null)) {
-                    base.Tables.Add(new QuestionStoreAreasDataTable(ds.Tables["QuestionStoreAreas"]));
-                }
-                if ((ds.Tables["DropDownTypes"] != null)) {
-                    base.Tables.Add(new DropDownTypesDataTable(ds.Tables["DropDownTypes"]));
-                }
-                if ((ds.Tables["DropDownAnswers"] != null)) {
-                    base.Tables.Add(new DropDownAnswersDataTable(ds.Tables["DropDownAnswers"]));
-                }
-                if ((ds.Tables["NextSteps"] != null)) {
-                    base.Tables.Add(new NextStepsDataTable(ds.Tables["NextSteps"]));
-                }
-                if ((ds.Tables["NextStepInstances"] != null)) {
-                    base.Tables.Add(new NextStepInstancesDataTable(ds.Tables["NextStepInstances"]));
-                }
-                if ((ds.Tables["PublishedReorderItems"] != null)) {
-                    base.Tables.Add(new PublishedReorderItemsDataTable(ds.Tables["PublishedReorderItems"]));
-                }
-                if ((ds.Tables["ReorderItemInstances"] != null)) {
-                    base.Tables.Add(new ReorderItemInstancesDataTable(ds.Tables["ReorderItemInstances"]));
-                }
-                if ((ds.Tables["ReorderItemVersions"] != null)) {
-                    base.Tables.Add(new ReorderItemVersionsDataTable(ds.Tables["ReorderItemVersions"]));
-                }
-                if ((ds.Tables["Jobs"] != null)) {
-                    base.Tables.Add(new JobsDataTable(ds.Tables["Jobs"]));
-                }
-                if ((ds.Tables["JobEvents"] != null)) {
-                    base.Tables.Add(new JobEventsDataTable(ds.Tables["JobEvents"]));
-                }
-                if ((ds.Tables["TaskStockItems"] != null)) {
-                    base.Tables.Add(new TaskStockItemsDataTable(ds.Tables["TaskStockItems"]));
-                }
-                if ((ds.Tables["Stock"] != null)) {
-                    base.Tables.Add(new StockDataTable(ds.Tables["Stock"]));
-                }
-                if ((ds.Tables["PatTestTasks"] != null)) {
-                    base.Tables.Add(new PatTestTaskDataTable(ds.Tables["PatTestTasks"]));
-                }
-                if ((ds.Tables["Outlets"] != null)) {
-                    base.Tables.Add(new OutletsDataTable(ds.Tables["Outlets"]));
-                }
-                if ((ds.Tables["TaskFiles"] != null)) {
-                    base.Tables.Add(new TaskFilesDataTable(ds.Tables["TaskFiles"]));
-                }
-                if ((ds.Tables["Miscellaneous"] != null)) {
-                    base.Tables.Add(new MiscellaneousDataTable(ds.Tables["Miscellaneous"]));
-                }
-                if ((ds.Tables["StoreStockKits"] != null)) {
-                    base.Tables.Add(new StoreStockKitsDataTable(ds.Tables["StoreStockKits"]));
-                }
-                if ((ds.Tables["StockBusinessAreas"] != null)) {
-                    base.Tables.Add(new StockBusinessAreasDataTable(ds.Tables["StockBusinessAreas"]));
-                }
-                if ((ds.Tables["StockCategories"] != null)) {
-                    base.Tables.Add(new StockCategoriesDataTable(ds.Tables["StockCategories"]));
-                }
-                if ((ds.Tables["AbortCodes"] != null)) {
-                    base.Tables.Add(new AbortCodesDataTable(ds.Tables["AbortCodes"]));
-                }
-                if ((ds.Tables["RepairTypes"] != null)) {
-                    base.Tables.Add(new RepairTypesDataTable(ds.Tables["RepairTypes"]));
-                }
-                if ((ds.Tables["MiniQuestionnaires"] != null)) {
-                    base.Tables.Add(new MiniQuestionnairesDataTable(ds.Tables["MiniQuestionnaires"]));
-                }
-                if ((ds.Tables["Tasks"] != null)) {
-                    base.Tables.Add(new TasksDataTable(ds.Tables["Tasks"]));
-                }
-                if ((ds.Tables["GaltatiaStoreAreas"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreAreasDataTable(ds.Tables["GaltatiaStoreAreas"]));
-                }
-                if ((ds.Tables["GaltatiaStoreItems"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreItemsDataTable(ds.Tables["GaltatiaStoreItems"]));
-                }
-                if ((ds.Tables["GaltatiaStoreItemOptions"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreItemOptionsDataTable(ds.Tables["GaltatiaStoreItemOptions"]));
-                }
-                if ((ds.Tables["GaltatiaStoreItemValues"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreItemValuesDataTable(ds.Tables["GaltatiaStoreItemValues"]));
-                }
-                if ((ds.Tables["QuestionnaireHistory"] != null)) {
-                    base.Tables.Add(new QuestionnaireHistoryDataTable(ds.Tables["QuestionnaireHistory"]));
-                }
-
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, MissingSchemaAction.Add);
-                this.InitVars();
-
+                this.ReadTypedTables(ds);
             }
             else {
                 this.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
@@ -604,118 +499,123 @@ namespace RalviNia.Pda.Sidekick.Spider {
             this.EndInit();
         }
 
+        // takes on the typed tables of ds (read from a schema or an XML document), its settings and its rows
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void ReadTypedTables(DataSet ds) {
+            if ((ds.Tables["Answers"] != null)) {
+                base.Tables.Add(new AnswersDataTable(ds.Tables["Answers"]));
+            }
+            if ((ds.Tables["QuestionnaireInstances"] != null)) {
+                base.Tables.Add(new QuestionnaireInstancesDataTable(ds.Tables["QuestionnaireInstances"]));
+            }
+            if ((ds.Tables["PublishedQuestions"] != null)) {
+                base.Tables.Add(new PublishedQuestionsDataTable(ds.Tables["PublishedQuestions"]));
+            }
+            if ((ds.Tables["PublishedQuestionnaires"] != null)) {
+                base.Tables.Add(new PublishedQuestionnairesDataTable(ds.Tables["PublishedQuestionnaires"]));
+            }
+            if ((ds.Tables["QuestionStoreAreas"] != null)) {
+                base.Tables.Add(new QuestionStoreAreasDataTable(ds.Tables["QuestionStoreAreas"]));
+            }
+            if ((ds.Tables["DropDownTypes"] != null)) {
+                base.Tables.Add(new DropDownTypesDataTable(ds.Tables["DropDownTypes"]));
+            }
+            if ((ds.Tables["DropDownAnswers"] != null)) {
+                base.Tables.Add(new DropDownAnswersDataTable(ds.Tables["DropDownAnswers"]));
+            }
+            if ((ds.Tables["NextSteps"] != null)) {
+                base.Tables.Add(new NextStepsDataTable(ds.Tables["NextSteps"]));
+            }
+            if ((ds.Tables["NextStepInstances"] != null)) {
+                base.Tables.Add(new NextStepInstancesDataTable(ds.Tables["NextStepInstances"]));
+            }
+            if ((ds.Tables["PublishedReorderItems"] != null)) {
+                base.Tables.Add(new PublishedReorderItemsDataTable(ds.Tables["PublishedReorderItems"]));
+            }
+            if ((ds.Tables["ReorderItemInstances"] != null)) {
+                base.Tables.Add(new ReorderItemInstancesDataTable(ds.Tables["ReorderItemInstances"]));
+            }
+            if ((ds.Tables["ReorderItemVersions"] != null)) {
+                base.Tables.Add(new ReorderItemVersionsDataTable(ds.Tables["ReorderItemVersions"]));
+            }
+            if ((ds.Tables["Jobs"] != null)) {
+                base.Tables.Add(new JobsDataTable(ds.Tables["Jobs"]));
+            }
+            if ((ds.Tables["JobEvents"] != null)) {
+                base.Tables.Add(new JobEventsDataTable(ds.Tables["JobEvents"]));
+            }
+            if ((ds.Tables["TaskStockItems"] != null)) {
+                base.Tables.Add(new TaskStockItemsDataTable(ds.Tables["TaskStockItems"]));
+            }
+            if ((ds.Tables["Stock"] != null)) {
+                base.Tables.Add(new StockDataTable(ds.Tables["Stock"]));
+            }
+            if ((ds.Tables["PatTestTasks"] != null)) {
+                base.Tables.Add(new PatTestTaskDataTable(ds.Tables["PatTestTasks"]));
+            }
+            if ((ds.Tables["Outlets"] != null)) {
+                base.Tables.Add(new OutletsDataTable(ds.Tables["Outlets"]));
+            }
+            if ((ds.Tables["TaskFiles"] != null)) {
+                base.Tables.Add(new TaskFilesDataTable(ds.Tables["TaskFiles"]));
+            }
+            if ((ds.Tables["Miscellaneous"] != null)) {
+                base.Tables.Add(new MiscellaneousDataTable(ds.Tables["Miscellaneous"]));
+            }
+            if ((ds.Tables["StoreStockKits"] != null)) {
+                base.Tables.Add(new StoreStockKitsDataTable(ds.Tables["StoreStockKits"]));
+            }
+            if ((ds.Tables["StockBusinessAreas"] != null)) {
+                base.Tables.Add(new StockBusinessAreasDataTable(ds.Tables["StockBusinessAreas"]));
+            }
+            if ((ds.Tables["StockCategories"] != null)) {
+                base.Tables.Add(new StockCategoriesDataTable(ds.Tables["StockCategories"]));
+            }
+            if ((ds.Tables["AbortCodes"] != null)) {
+                base.Tables.Add(new AbortCodesDataTable(ds.Tables["AbortCodes"]));
+            }
+            if ((ds.Tables["RepairTypes"] != null)) {
+                base.Tables.Add(new RepairTypesDataTable(ds.Tables["RepairTypes"]));
+            }
+            if ((ds.Tables["MiniQuestionnaires"] != null)) {
+                base.Tables.Add(new MiniQuestionnairesDataTable(ds.Tables["MiniQuestionnaires"]));
+            }
+            if ((ds.Tables["Tasks"] != null)) {
+                base.Tables.Add(new TasksDataTable(ds.Tables["Tasks"]));
+            }
+            if ((ds.Tables["GaltatiaStoreAreas"] != null)) {
+                base.Tables.Add(new GaltatiaStoreAreasDataTable(ds.Tables["GaltatiaStoreAreas"]));
+            }
+            if ((ds.Tables["GaltatiaStoreItems"] != null)) {
+                base.Tables.Add(new GaltatiaStoreItemsDataTable(ds.Tables["GaltatiaStoreItems"]));
+            }
+            if ((ds.Tables["GaltatiaStoreItemOptions"] != null)) {
+                base.Tables.Add(new GaltatiaStoreItemOptionsDataTable(ds.Tables["GaltatiaStoreItemOptions"]));
+            }
+            if ((ds.Tables["GaltatiaStoreItemValues"] != null)) {
+                base.Tables.Add(new GaltatiaStoreItemValuesDataTable(ds.Tables["GaltatiaStoreItemValues"]));
+            }
+            if ((ds.Tables["QuestionnaireHistory"] != null)) {
+                base.Tables.Add(new QuestionnaireHistoryDataTable(ds.Tables["QuestionnaireHistory"]));
+            }
+
+            this.DataSetName = ds.DataSetName;
+            this.Prefix = ds.Prefix;
+            this.Namespace = ds.Namespace;
+            this.Locale = ds.Locale;
+            this.CaseSensitive = ds.CaseSensitive;
+            this.EnforceConstraints = ds.EnforceConstraints;
+            this.Merge(ds, false, MissingSchemaAction.Add);
+            this.InitVars();
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void ReadXmlSerializable(XmlReader reader) {
             if ((this.DetermineSchemaSerializationMode(reader) == SchemaSerializationMode.IncludeSchema)) {
                 this.Reset();
                 DataSet ds = new DataSet();
                 ds.ReadXml(reader);
-                if ((ds.Tables["Answers"] != null)) {
-                    base.Tables.Add(new AnswersDataTable(ds.Tables["Answers"]));
-                }
-                if ((ds.Tables["QuestionnaireInstances"] != null)) {
-                    base.Tables.Add(new QuestionnaireInstancesDataTable(ds.Tables["QuestionnaireInstances"]));
-                }
-                if ((ds.Tables["PublishedQuestions"] != null)) {
-                    base.Tables.Add(new PublishedQuestionsDataTable(ds.Tables["PublishedQuestions"]));
-                }
-                if ((ds.Tables["PublishedQuestionnaires"] != null)) {
-                    base.Tables.Add(new PublishedQuestionnairesDataTable(ds.Tables["PublishedQuestionnaires"]));
-                }
-                if ((ds.Tables["QuestionStoreAreas"] != null)) {
-                    base.Tables.Add(new QuestionStoreAreasDataTable(ds.Tables["QuestionStoreAreas"]));
-                }
-                if ((ds.Tables["DropDownTypes"] != null)) {
-                    base.Tables.Add(new DropDownTypesDataTable(ds.Tables["DropDownTypes"]));
-                }
-                if ((ds.Tables["DropDownAnswers"] != null)) {
-                    base.Tables.Add(new DropDownAnswersDataTable(ds.Tables["DropDownAnswers"]));
-                }
-                if ((ds.Tables["NextSteps"] != null)) {
-                    base.Tables.Add(new NextStepsDataTable(ds.Tables["NextSteps"]));
-                }
-                if ((ds.Tables["NextStepInstances"] != null)) {
-                    base.Tables.Add(new NextStepInstancesDataTable(ds.Tables["NextStepInstances"]));
-                }
-                if ((ds.Tables["PublishedReorderItems"] != null)) {
-                    base.Tables.Add(new PublishedReorderItemsDataTable(ds.Tables["PublishedReorderItems"]));
-                }
-                if ((ds.Tables["ReorderItemInstances"] != null)) {
-                    base.Tables.Add(new ReorderItemInstancesDataTable(ds.Tables["ReorderItemInstances"]));
-                }
-                if ((ds.Tables["ReorderItemVersions"] != null)) {
-                    base.Tables.Add(new ReorderItemVersionsDataTable(ds.Tables["ReorderItemVersions"]));
-                }
-                if ((ds.Tables["Jobs"] != null)) {
-                    base.Tables.Add(new JobsDataTable(ds.Tables["Jobs"]));
-                }
-                if ((ds.Tables["JobEvents"] != null)) {
-                    base.Tables.Add(new JobEventsDataTable(ds.Tables["JobEvents"]));
-                }
-                if ((ds.Tables["TaskStockItems"] != null)) {
-                    base.Tables.Add(new TaskStockItemsDataTable(ds.Tables["TaskStockItems"]));
-                }
-                if ((ds.Tables["Stock"] != null)) {
-                    base.Tables.Add(new StockDataTable(ds.Tables["Stock"]));
-                }
-                if ((ds.Tables["PatTestTasks"] != null)) {
-                    base.Tables.Add(new PatTestTaskDataTable(ds.Tables["PatTestTasks"]));
-                }
-                if ((ds.Tables["Outlets"] != null)) {
-                    base.Tables.Add(new OutletsDataTable(ds.Tables["Outlets"]));
-                }
-                if ((ds.Tables["TaskFiles"] != null)) {
-                    base.Tables.Add(new TaskFilesDataTable(ds.Tables["TaskFiles"]));
-                }
-                if ((ds.Tables["Miscellaneous"] != null)) {
-                    base.Tables.Add(new MiscellaneousDataTable(ds.Tables["Miscellaneous"]));
-                }
-                if ((ds.Tables["StoreStockKits"] != null)) {
-                    base.Tables.Add(new StoreStockKitsDataTable(ds.Tables["StoreStockKits"]));
-                }
-                if ((ds.Tables["StockBusinessAreas"] != null)) {
-                    base.Tables.Add(new StockBusinessAreasDataTable(ds.Tables["StockBusinessAreas"]));
-                }
-                if ((ds.Tables["StockCategories"] != null)) {
-                    base.Tables.Add(new StockCategoriesDataTable(ds.Tables["StockCategories"]));
-                }
-                if ((ds.Tables["AbortCodes"] != null)) {
-                    base.Tables.Add(new AbortCodesDataTable(ds.Tables["AbortCodes"]));
-                }
-                if ((ds.Tables["RepairTypes"] != null)) {
-                    base.Tables.Add(new RepairTypesDataTable(ds.Tables["RepairTypes"]));
-                }
-                if ((ds.Tables["MiniQuestionnaires"] != null)) {
-                    base.Tables.Add(new MiniQuestionnairesDataTable(ds.Tables["MiniQuestionnaires"]));
-                }
-                if ((ds.Tables["Tasks"] != null)) {
-                    base.Tables.Add(new TasksDataTable(ds.Tables["Tasks"]));
-                }
-                if ((ds.Tables["GaltatiaStoreAreas"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreAreasDataTable(ds.Tables["GaltatiaStoreAreas"]));
-                }
-                if ((ds.Tables["GaltatiaStoreItems"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreItemsDataTable(ds.Tables["GaltatiaStoreItems"]));
-                }
-                if ((ds.Tables["GaltatiaStoreItemOptions"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreItemOptionsDataTable(ds.Tables["GaltatiaStoreItemOptions"]));
-                }
-                if ((ds.Tables["GaltatiaStoreItemValues"] != null)) {
-                    base.Tables.Add(new GaltatiaStoreItemValuesDataTable(ds.Tables["GaltatiaStoreItemValues"]));
-                }
-                if ((ds.Tables["QuestionnaireHistory"] != null)) {
-                    base.Tables.Add(new QuestionnaireHistoryDataTable(ds.Tables["QuestionnaireHistory"]));
-                }
-
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, MissingSchemaAction.Add);
-                this.InitVars();
-
+                this.ReadTypedTables(ds);
             }
             else {
                 this.ReadXml(reader);
