@@ -1,8 +1,12 @@
 // The field-engineer program's database, server and data as its tests (tests/Sidekick.Tests) set them up.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Windows.Forms;
+using RalviNia.Pda.Sidekick;
 using RalviNia.Pda.Sidekick.BL;
 using RalviNia.Pda.Sidekick.BL.Common;
+using RalviNia.Pda.Sidekick.Controls;
 using RalviNia.Pda.Sidekick.DAL;
 using Xunit;
 
@@ -33,6 +37,27 @@ static class SidekickTest
         var s = StandIn.Start("stubs/SidekickServer/site", "scalar.asmx");
         Point(s.Url(""));
         return s;
+    }
+
+    // MainForm logged in from its login screen as the stand-in's engineer, with the download it offers; said notes its
+    // message boxes
+    public static MainForm LogIn(List<string> said)
+    {
+        var form = new MainForm();
+        form.Show();
+        var login = Forms.Find<UserLogin>(form);
+        Forms.F<TextBox>(login, "txtUser").Text = "engineer";
+        Forms.F<TextBox>(login, "txtPassword").Text = "password";
+        Forms.Answer(said, () => Forms.Click(Forms.F<Button>(login, "btnLogin")));
+        return form;
+    }
+
+    // the tick's counts as a new start finds them (each login ticks), and an empty database
+    public static void Reset()
+    {
+        foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" })
+            typeof(ScheduledTasksBL).GetProperty(count, Forms.Any).SetValue(null, 0, null);
+        Fresh();
     }
 
     // a released job of its own client, project and outlet

@@ -26,12 +26,7 @@ public class JobScreensTests : IDisposable
     {
         Fresh();
         server = Serve();
-        form = new MainForm();
-        form.Show();
-        var login = Find<UserLogin>(form);
-        F<TextBox>(login, "txtUser").Text = "engineer";
-        F<TextBox>(login, "txtPassword").Text = "password";
-        Do(() => Click(F<Button>(login, "btnLogin")));
+        form = LogIn(said);
         Assert.Contains("No jobs are on this device, perform a download now?", said);
     }
 
@@ -42,8 +37,7 @@ public class JobScreensTests : IDisposable
         server.Dispose();
         Set("CameraPicture", null);
         Set("GoogleMapUrl", mapUrl);
-        foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" }) typeof(ScheduledTasksBL).GetProperty(count, Any).SetValue(null, 0, null);
-        Fresh();
+        Reset();
     }
 
     // runs act, answering each message box with the next reply (OK when none is left) and noting its text

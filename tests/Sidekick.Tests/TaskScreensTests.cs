@@ -30,12 +30,7 @@ public class TaskScreensTests : IDisposable
         server = Serve();
         new ZXing.BarcodeWriter { Format = ZXing.BarcodeFormat.QR_CODE, Options = { Width = 200, Height = 200 } }.Write("SN-4711").Save(picture, System.Drawing.Imaging.ImageFormat.Png);
         Set("CameraPicture", picture); // the camera "takes" this picture
-        form = new MainForm();
-        form.Show();
-        var login = Find<UserLogin>(form);
-        F<TextBox>(login, "txtUser").Text = "engineer";
-        F<TextBox>(login, "txtPassword").Text = "password";
-        Do(() => Click(F<Button>(login, "btnLogin"))); // and the download it offers
+        form = LogIn(said);
     }
 
     public void Dispose()
@@ -43,9 +38,7 @@ public class TaskScreensTests : IDisposable
         Set("CameraPicture", null);
         form.Dispose();
         server.Dispose();
-        foreach (var count in new[] { "TimerCounter", "NonResetTimerCounter", "InternalDeliveryCount" }) // each login ticks
-            typeof(ScheduledTasksBL).GetProperty(count, Any).SetValue(null, 0, null);
-        Fresh(); // no downloaded user left for the other tests
+        Reset(); // no downloaded user left for the other tests
     }
 
     // runs act, answering each message box with the next reply (OK when none is left) and noting its text
