@@ -66,10 +66,11 @@ public class Busker
             if (_callback != null)
                 _callback("Downloading update", 0);
             int total = 0;
+            FileStream fw = null;
             try
             {
                 // open 
-                FileStream fw = File.Open(path, FileMode.Create);
+                fw = File.Open(path, FileMode.Create);
 
                 int numBytesRead;
                 byte[] buffer = new byte[1024];
@@ -89,6 +90,9 @@ public class Busker
             }
             catch
             {
+                if (fw != null)
+                    fw.Close();
+                response.Close();
                 return false;
             }
             if (_callback != null)
@@ -114,8 +118,7 @@ public class Busker
             newTime.Minute = (ushort)now.Minute;
             newTime.Second = (ushort)now.Second;
             newTime.Millisecond = (ushort)now.Millisecond;
-            WinCESetSystemTime(ref newTime);
-            return true;
+            return WinCESetSystemTime(ref newTime);
         }
         catch
         {
