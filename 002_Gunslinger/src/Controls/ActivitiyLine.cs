@@ -79,9 +79,14 @@ namespace Gunslinger.Controls
             lblRequired.Width = pnlBack.Width;
         }
 
+        private Control _resizeParent;
+
         protected override void OnParentChanged(EventArgs e)
         {
             base.OnParentChanged(e);
+            if (_resizeParent != null)
+                _resizeParent.Resize -= AdjustWidth;
+            _resizeParent = Parent;
             if (Parent != null)
             {
                 Parent.Resize += AdjustWidth;
