@@ -15,6 +15,7 @@ namespace Gunslinger.Controls
 
         private int _activityType;
         private PickDto[] _pickDtos;
+        private PickDto[] _allDtos;
         private readonly ActivitiyLine[] _pickLines;
 
         private int _page;
@@ -95,6 +96,7 @@ namespace Gunslinger.Controls
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            _pickDtos = _allDtos;
             var results = new List<PickDto>();
 
             if (txtFilter.Text != string.Empty)
@@ -119,7 +121,7 @@ namespace Gunslinger.Controls
                 _page = 0;
                 _last = (_pickDtos.Length + 3 - 1) / 3;
                 Populate();
-                _pickDtos = restore;
+                _allDtos = restore;
             }
             else
             {
@@ -310,6 +312,7 @@ namespace Gunslinger.Controls
             }
 
             Gun.Finished();
+            _allDtos = _pickDtos;
 
             _page = 0;
             _last = (_pickDtos.Length + 3 - 1) / 3;
