@@ -95,9 +95,7 @@ namespace Gunslinger.Controls
             }
             else
             {
-                lblResult.Text = "There was an error when trying to complete the pick.";
-                btnOk.Visible = false;
-                btnRetry.Visible = true;
+                MessageBox.Show("There was an error when trying to complete the pick.");
             }
             Gun.Finished();
         }
