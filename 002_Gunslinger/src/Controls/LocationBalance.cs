@@ -74,6 +74,9 @@ namespace Gunslinger.Controls
                         pnlHistory.AutoScrollPosition = new Point(0, _yHistory - 16*hheight);
                     }
                 } else {
+                    Gun.Finished();
+                    MessageBox.Show("Stock Quantity could not be updated!", "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     return;
                 }
             }
@@ -106,9 +109,9 @@ namespace Gunslinger.Controls
             }
             else
             {
-                locationManual.SetFocus();
                 lblLocation.Hide();
                 locationManual.Show();
+                locationManual.SetFocus();
             }
         }
 
@@ -126,8 +129,8 @@ namespace Gunslinger.Controls
             {
                 lblCode.Hide();
                 lblDescription.Hide();
-                stockManual.SetFocus();
                 stockManual.Show();
+                stockManual.SetFocus();
             }
         }
 
@@ -188,6 +191,7 @@ namespace Gunslinger.Controls
                 _stockId = stock[0].StockId;
                 lblDescription.Text = stock[0].Description;
             }
+            btnSubmit.Enabled = SubmitButtonStatus();
         }
 
         private void btnLocVali_Click()
@@ -221,6 +225,7 @@ namespace Gunslinger.Controls
             }
             _locationId = l.LocationId;
             lblLocation.Text = l.Ref;
+            btnSubmit.Enabled = SubmitButtonStatus();
             return true;
         }
 
@@ -246,6 +251,7 @@ namespace Gunslinger.Controls
             lblCode.Text = stock[0].StockCode;
             _stockId = stock[0].StockId;
             lblDescription.Text = stock[0].Description;
+            btnSubmit.Enabled = SubmitButtonStatus();
             return true; 
         }
 
@@ -310,6 +316,9 @@ namespace Gunslinger.Controls
                 int warehouseId = int.Parse(parts[0]);
                 string stockCode = parts[1];
                 _stock = Server.GetStockDetails(warehouseId, stockCode);
+            }
+            if (_stock == null) {
+                return;
             }
             lblDescription.Text = _stock[0].Description;
             lblCode.Text = _stock[0].StockCode;

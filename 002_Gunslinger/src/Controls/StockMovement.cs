@@ -581,8 +581,8 @@ namespace Gunslinger.Controls {
             }
             else
             {
-                this.locationFromMan.SetFocus();
                 this.locationFromMan.Show();
+                this.locationFromMan.SetFocus();
 
             }
 
@@ -602,8 +602,8 @@ namespace Gunslinger.Controls {
             }
             else
             {
-                this.StockManual.SetFocus();
                 this.StockManual.Show();
+                this.StockManual.SetFocus();
 
             }
 
@@ -658,8 +658,8 @@ namespace Gunslinger.Controls {
             }
             else
             {
-                this.locationToMan.SetFocus();
                 this.locationToMan.Show();
+                this.locationToMan.SetFocus();
 
             }
         }
