@@ -220,13 +220,27 @@ namespace Gunslinger.Controls
             Gun.GunStatus.Barcode = code;
 
             var parts = code.IndexOf(@"+") < 0 ? new[] { @"", @"", code } : code.Split(new[] { '+' });
-            foreach (PickLine pickLine in pnlList.Controls)
+            var current = _page;
+            for (var p = 0; p < _last; p++)
             {
-                if (pickLine.StockCode == parts[2])
+                _page = (current + p) % _last;
+                if (p > 0)
                 {
-                    pickLine.LoadStockCode();
-                    return;
+                    Populate();
                 }
+                for (var i = 0; i < ROWS; i++)
+                {
+                    if (i + _page * ROWS < _stock.Length && _lines[i].StockCode == parts[2])
+                    {
+                        _lines[i].LoadStockCode();
+                        return;
+                    }
+                }
+            }
+            if (_page != current)
+            {
+                _page = current;
+                Populate();
             }
             MessageBox.Show(@"Not a valid stock code!",
                           @"Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
