@@ -27,6 +27,7 @@ namespace Gunslinger.Controls
 
         private int _mode;
         private LocationDto _dto;
+        private Control _resizeParent;
 
         protected override void Dispose(bool disposing)
         {
@@ -133,6 +134,9 @@ namespace Gunslinger.Controls
         protected override void OnParentChanged(EventArgs e)
         {
             base.OnParentChanged(e);
+            if (_resizeParent != null)
+                _resizeParent.Resize -= new EventHandler(AdjustWidth);
+            _resizeParent = Parent;
             if (Parent != null)
             {
                 this.Parent.Resize += new EventHandler(AdjustWidth);
