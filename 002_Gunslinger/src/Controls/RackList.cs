@@ -211,7 +211,7 @@ namespace Gunslinger.Controls
 
 		private void ProcessQuantity()
 		{
-			// The checks run in order: empty, not an integer, more than the location holds, more
+			// The checks run in order: empty, not a positive integer, more than the location holds, more
 			// than is still needed. Each failure refocuses the box and sends nothing. Example: the
 			// location holds 8, _total is 10 and _picked is 6, so 5 fails with Only 4 needed.
 			if (txtQuantity.Text == "")
@@ -227,6 +227,12 @@ namespace Gunslinger.Controls
 				qty = Int32.Parse(txtQuantity.Text);
 			}
 			catch
+			{
+				MessageBox.Show("Enter a number!");
+				txtQuantity.Focus();
+				return;
+			}
+			if (qty <= 0)
 			{
 				MessageBox.Show("Enter a number!");
 				txtQuantity.Focus();
