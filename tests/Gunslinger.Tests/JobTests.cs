@@ -232,4 +232,21 @@ public class JobTests
         }
         Directory.Delete(folder, true);
     }
+
+    [Fact]
+    public void ReturnCountOfFiveItemsFillsOnePage()
+    {
+        using (StandIn s = Ui.Server())
+        {
+            string seed = Path.Combine(s.Site, "App_Data/seed.xml");
+            File.WriteAllText(seed, File.ReadAllText(seed).Replace("<Line><StockId>2</StockId><Needed>1</Needed></Line></Lines>",
+                "<Line><StockId>2</StockId><Needed>1</Needed></Line><Line><StockId>3</StockId><Needed>1</Needed></Line><Line><StockId>4</StockId><Needed>1</Needed></Line><Line><StockId>5</StockId><Needed>1</Needed></Line></Lines>"));
+            using (Ui.Login(s))
+            {
+                Ui.Tap(Gun.FunctionList, "btnReturnCounts_Click");
+                Ui.Tap(Line(0), "pnlBack_Click");
+                Assert.Equal("1/1", Forms.F<Label>(Gun.ReturnCount, "lblPage").Text);
+            }
+        }
+    }
 }

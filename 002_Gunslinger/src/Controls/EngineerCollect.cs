@@ -177,7 +177,12 @@ namespace Gunslinger.Controls
             // get the list of collect items
             IEnumerable<StockDto> list = Server.GetCollectStock(activity.ActivityId);
             // clear the available list
-            this.pnlList.Controls.Clear();
+            while (this.pnlList.Controls.Count > 0)
+            {
+                Control control = this.pnlList.Controls[0];
+                this.pnlList.Controls.Remove(control);
+                control.Dispose();
+            }
             pnlList.Height = 32;
             // send the scroll to the top
             this.pnlCollect.AutoScrollPosition = new Point(0, 0);

@@ -227,10 +227,12 @@ namespace Gunslinger.Controls
 			{
 				MessageBox.Show("This pick has already been started or completed", "Too Late", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 				this.Deactivate();
+				Gun.FinishedCallback.Invoke();
+				return;
 			}
 			this._stockItems = Server.GetReturnCountStock(activity.ActivityId);
 			this._page = 0;
-			this._last = ((this._stockItems.Length + 5) / 5);
+			this._last = Math.Max(1, (this._stockItems.Length + 4) / 5);
 			this.PopulateLines();
 			if (_last > 1)
 			{
@@ -318,7 +320,12 @@ namespace Gunslinger.Controls
 		}
 		private void ClearControls()
 		{
-			this.pnlList.Controls.Clear();
+			while (this.pnlList.Controls.Count > 0)
+			{
+				Control control = this.pnlList.Controls[0];
+				this.pnlList.Controls.Remove(control);
+				control.Dispose();
+			}
 		}
 		private void pbLeft_Click(object sender, EventArgs e)
 		{
