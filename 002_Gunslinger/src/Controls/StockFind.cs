@@ -166,7 +166,12 @@ namespace Gunslinger.Controls
 			this.inputBox.ClearControl();
 			this.inputBox.Visible = false;
 			this.inputBox.btnClickCallback = new ManualInput.BtnClickCallBack(this.btnSubmitClick);
-			this.pnlStockFound.Controls.Clear();
+			while (this.pnlStockFound.Controls.Count > 0)
+			{
+				Control control = this.pnlStockFound.Controls[0];
+				this.pnlStockFound.Controls.Remove(control);
+				control.Dispose();
+			}
 			Gun.PushBackMenuCallback(new Gun.BackMenuDelegate(this.Deactivate));
 			Gun.BarcodeScannedCallback = new Gun.BarcodeScannedDelegate(this.BarcodeScanned);
 			try
@@ -205,8 +210,15 @@ namespace Gunslinger.Controls
 		private void Reset()
 		{
 			this.inputBox.ClearControl();
-			this.pnlStockFound.Controls.Clear();
+			while (this.pnlStockFound.Controls.Count > 0)
+			{
+				Control control = this.pnlStockFound.Controls[0];
+				this.pnlStockFound.Controls.Remove(control);
+				control.Dispose();
+			}
 			this.vScrollBar.Enabled = false;
+			this.vScrollBar.Value = 0;
+			this.pnlStockFound.Top = this.pnlInfo.Bottom;
 			this.lblStkDesc.Text = "";
 		}
 		private void LoadStock(int stockId)
@@ -215,7 +227,12 @@ namespace Gunslinger.Controls
 			int num = 0;
 			int num2 = 0;
 			LocationDto[] stockLocation = Server.GetStockLocation(stockId, 0);
-			this.pnlStockFound.Controls.Clear();
+			while (this.pnlStockFound.Controls.Count > 0)
+			{
+				Control control = this.pnlStockFound.Controls[0];
+				this.pnlStockFound.Controls.Remove(control);
+				control.Dispose();
+			}
 			LocationDto[] array = stockLocation;
 			for (int i = 0; i < array.Length; i++)
 			{
@@ -229,14 +246,17 @@ namespace Gunslinger.Controls
 				rackLine.LoadLocation(location, 0);
 				num2++;
 			}
+			this.vScrollBar.Value = 0;
 			if (stockLocation.Length > 4)
 			{
+				this.pnlStockFound.Height = Math.Max(num, this.Height - this.pnlInfo.Bottom);
 				this.pResizeScrollBar();
 				this.vScrollBar.Enabled = true;
 			}
 			else
 			{
 				this.vScrollBar.Enabled = false;
+				this.pnlStockFound.Top = this.pnlInfo.Bottom;
 			}
 			Gun.Finished();
 		}
