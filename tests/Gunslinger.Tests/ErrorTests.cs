@@ -57,4 +57,18 @@ public class ErrorTests
             Assert.Equal(6, Ui.Quantity(s, 3, 5));
         }
     }
+
+    [Fact]
+    public void UnknownCodeAfterTheStockIsChosenKeepsTheChosenStock()
+    {
+        using (StandIn s = Ui.Server())
+        using (Ui.Login(s))
+        {
+            Ui.Tap(Gun.FunctionList, "btnMovement_Click");
+            Gun.BarcodeScanned("A-01");
+            Gun.BarcodeScanned("HOSE-3M");
+            Gun.BarcodeScanned("NOPE-1");
+            Assert.Equal("HOSE-3M", Forms.F<System.Windows.Forms.Label>(Gun.StockMovement, "lblScanCode").Text);
+        }
+    }
 }

@@ -149,6 +149,11 @@ namespace Gunslinger.Controls {
             }
             else
             {
+                if (_quantity <= 0)
+                {
+                    MessageBox.Show("The amount you are moving must be greater than zero.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                    return;
+                }
                 if (_quantity <= _stock.Needed - _stock.Processed) {
                     btnOK.Enabled = false;
                     pbWait.Visible = false;
@@ -216,13 +221,13 @@ namespace Gunslinger.Controls {
                     Gun.Working("Processing");
 
                     bOk = (bool)Server.ProcessPuttingAway(Gun.UserId, _from.LocationId, _into.LocationId, _stock.StockId, _quantity * -1, _pick.ActivityId);
+                    Gun.Finished();
                   
                     if (bOk)
                     {
 
                         _stock.Processed += _quantity;
                         Gun.TaskList.PickComplete(_pickLine);
-                        Gun.Finished();
                         Gun.DisableBarcodeScanner();
                         Gun.BarcodeScannedCallback = null;
                         this.SendToBack();
@@ -331,6 +336,8 @@ namespace Gunslinger.Controls {
                 int num = retTest.HasValue ? retTest.GetValueOrDefault() : 0;
                 if (num == 0)
                 {
+                    Deactivate();
+                    Gun.Finished();
                     throw new ApplicationException("Returns locations not found for warehouse.");
                 }
                 BarcodeScanned(num.ToString());
@@ -340,6 +347,8 @@ namespace Gunslinger.Controls {
                 WarehouseLocationDTO wloc = Server.GetLocationByType(Gun.WarehouseId, WarehouseLocationType.GoodsIn);
                 if (wloc == null)
                 {
+                    Deactivate();
+                    Gun.Finished();
                     throw new ApplicationException("Could not find goods in location for this warehouse.");
                 }
 
@@ -489,7 +498,7 @@ namespace Gunslinger.Controls {
                         }
 
                     }
-                    else
+                    else if (stkFound != null)
                     {
                         
                         _stock = stkFound;
