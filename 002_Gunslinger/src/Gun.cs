@@ -128,16 +128,16 @@ namespace Gunslinger
         {
             // scroll the container so that we see the full subject
 
-            if (subject.Top < container.AutoScrollPosition.Y)
+            if (subject.Top < 0)
             {
                 // not fully visible at top
-                container.AutoScrollPosition = new Point(0, subject.Top);
+                container.AutoScrollPosition = new Point(0, subject.Top - container.AutoScrollPosition.Y);
                 return;
             }
-            if (subject.Top + subject.Height > container.AutoScrollPosition.Y + container.Height)
+            if (subject.Top + subject.Height > container.Height)
             {
                 // not fully visible at bottom
-                container.AutoScrollPosition = new Point(0, subject.Top + subject.Height - container.Height);
+                container.AutoScrollPosition = new Point(0, subject.Top - container.AutoScrollPosition.Y + subject.Height - container.Height);
             }
         }
 
