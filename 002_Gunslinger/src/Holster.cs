@@ -554,6 +554,7 @@ namespace Gunslinger
                     return 1;
                 }
             }
+            Finished();
             return 1;
         }
 
