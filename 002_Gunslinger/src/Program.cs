@@ -5,7 +5,7 @@ namespace Gunslinger
 {
     static class Program
     {
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             Application.Run(new Holster());

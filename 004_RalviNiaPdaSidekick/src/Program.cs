@@ -9,7 +9,7 @@ namespace RalviNia.Pda.Sidekick
     {
         private const string AppGuid = "c0a76b5a-12ab-45c5-b9d9-d693faa6e7b8";
 
-        [MTAThread]
+        [STAThread]
         private static void Main()
         {
             using (var mutex = new NamedMutex(false, string.Format(@"Global\{0}", AppGuid)))
