@@ -1452,6 +1452,7 @@ namespace Gunslinger
                     {
                         _ws.ProcessReturnCount(stock, pickId, userId, toLocationIn);
 
+                        _ws.Dispose();
                         _ws = null;
 
                         return true;
