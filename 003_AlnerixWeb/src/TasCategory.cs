@@ -165,6 +165,9 @@ namespace Alnerix.Web {
 								_Value = "";
 							}
 						}
+						else {
+							_Value = "";
+						}
 						break;
 				}
 			}
