@@ -103,6 +103,8 @@ namespace Alnerix.Web
         {
             fTryConnection = true;
             fIsConnected = false;
+            if (fRetryConnectionTimer != null)
+                fRetryConnectionTimer.Dispose();
             fRetryConnectionTimer = new System.Threading.Timer(ResetTryConnection, null, fSettings.ReconnectionWait, Timeout.Infinite);
             CreateWebService(fSettings.WebServiceURL, fSettings.EmployeeId, fSettings.EmployeePIN,
             Conversions.ToString(fSettings.UseProxy), fSettings.ProxyURL, fSettings.ProxyUserName,
@@ -855,7 +857,7 @@ namespace Alnerix.Web
         {
             private const int ThreadSleep = 100;
             private tTMSWebService.UpdateProgress _SubPointer;
-            private bool _Abort;
+            private volatile bool _Abort;
             public ProgressThread(tTMSWebService.UpdateProgress SubPointer)
             {
                 _SubPointer = null;
