@@ -81,7 +81,7 @@ namespace RalviNia.Pda.Sidekick.BL
         /// <returns></returns>
         public static bool Delete(int jobId)
         {
-            return JobDAL.Delete(new int[] { jobId });
+            return Delete(new int[] { jobId });
         }
 
         /// <summary>
