@@ -133,11 +133,12 @@ namespace RalviNia.Pda.Sidekick.BL
                 // find next question
                 if (currentQuestion.SkipId == null)
                 {
-                    return null; // all questions answered in order
+                    currentQuestion = questions.FirstOrDefault(q => q.Ordinal > currentQuestion.Ordinal);
+                    continue; // next question in order
                 }
                 if (currentQuestion.SkipCondition == null)
                 {
-                    currentQuestion = questions[currentQuestion.SkipId.Value];
+                    currentQuestion = questions.FirstOrDefault(q => q.Id == currentQuestion.SkipId.Value);
                 }
                 else
                 {
@@ -154,7 +155,7 @@ namespace RalviNia.Pda.Sidekick.BL
                     }
                     else
                     {
-                        currentQuestion = questions[currentQuestion.SkipId.Value];
+                        currentQuestion = questions.FirstOrDefault(q => q.Id == currentQuestion.SkipId.Value);
                     }
                 }
             }
@@ -353,8 +354,8 @@ namespace RalviNia.Pda.Sidekick.BL
             {
                 List<PublishedQuestionnaireDTO> unused = PublishedQuestionnaireDAL.FindUnusedQuestionanires();
 
-                if (unused == null || unused.Count == 0)
-                    return true;
+                if (unused == null)
+                    unused = new List<PublishedQuestionnaireDTO>();
 
                 foreach (PublishedQuestionnaireDTO q in unused)
                 {
