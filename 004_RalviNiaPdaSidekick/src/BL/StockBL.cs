@@ -187,13 +187,14 @@ namespace RalviNia.Pda.Sidekick.BL
         private static bool PartItemIsNegative(int userId, int partStockId)
         {
             var stockHolding = StockHoldingDAL.FindByStockId(userId, partStockId);
-            if (stockHolding == null)
-            {
-                return true;
-            }
 
             var installedStockTransactions = TaskStockDAL.FindByUserId(userId, partStockId).Where(ts => ts.QuantityInstalled.HasValue).Sum(ts => ts.QuantityInstalled ?? 0);
             installedStockTransactions += StockKitPartDAL.GetPartItemInstalledAsPartOfKit(userId, partStockId);
+
+            if (stockHolding == null)
+            {
+                return installedStockTransactions > 0;
+            }
 
             if (installedStockTransactions > stockHolding.UsableQuantity)
             {
