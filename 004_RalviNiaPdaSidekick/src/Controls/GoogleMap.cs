@@ -27,6 +27,14 @@ namespace RalviNia.Pda.Sidekick.Controls
             pbZoomOut.Image   = ImageManager.GetZoomOutImage(ImageManager.GetSuggestedImageSize(pbZoomOut.Size));
             
             pbMap.Resize += pbMap_Resize;
+            Disposed += GoogleMap_Disposed;
+        }
+
+        void GoogleMap_Disposed(object sender, EventArgs e)
+        {
+            ImageManager.DisposeOfImage(pbMap);
+            ImageManager.DisposeOfImage(pbZoomIn);
+            ImageManager.DisposeOfImage(pbZoomOut);
         }
 
         void pbMap_Resize(object sender, EventArgs e)
@@ -66,10 +74,6 @@ namespace RalviNia.Pda.Sidekick.Controls
 
         public new void Dispose()
         {
-            ImageManager.DisposeOfImage(pbMap);
-            ImageManager.DisposeOfImage(pbZoomIn);
-            ImageManager.DisposeOfImage(pbZoomOut);
-
             base.Dispose();
         }
 
