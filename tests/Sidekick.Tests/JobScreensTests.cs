@@ -114,6 +114,10 @@ public class JobScreensTests : IDisposable
         Do(() => Click(F<PictureBox>(outlet, "pbJobInfo")));
         Assert.Equal(3, tabs.TabPages.Count); // no client outlet tab for Acme
         Click(F<Button>(info, "btnClose"));
+        Click(menu.MenuItems[1].MenuItems[3]);
+        Click(menu.MenuItems[1].MenuItems[3]); // by scheduled date, descending
+        Click(menu.MenuItems[0].MenuItems[0]); // clearing the filter keeps the order
+        Assert.Equal(new[] { 1003, 1002, 1001 }, Lines.Select(l => l.JobId));
     }
 
     [Fact]

@@ -221,7 +221,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
             ImageManager.DisposeOfImage(this.pbFilterStatus);
             this.pbFilterStatus.Image = ImageManager.GetFilterImage(ImageManager.GetSuggestedImageSize(this.pbFilterStatus.Size));
             LastFilterCondition = Filter.FilterCondition;
-            Populate(LastSortCondition, true, LastFilterCondition);
+            Populate(LastSortCondition, LastSortedAscending, LastFilterCondition);
             Filter.Visible = false;
             foreach (MenuItem item in ((Menu)((Menu)Menu).MenuItems[(int)SubMenu.Filter]).MenuItems)
             {
@@ -838,7 +838,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
             LastFilterCondition = null;
             ImageManager.DisposeOfImage(this.pbFilterStatus);            
             this.pbFilterStatus.Image = ImageManager.GetClearFilterImage(ImageManager.GetSuggestedImageSize(this.pbFilterStatus.Size));
-            Populate(LastSortCondition, true, LastFilterCondition);
+            Populate(LastSortCondition, LastSortedAscending, LastFilterCondition);
         }
         #endregion
     }
