@@ -99,7 +99,11 @@ namespace RalviNia.Pda.Sidekick.Controls
         private void Justify()
         {
             if (string.IsNullOrEmpty(Text))
+            {
+                AdjustedText = string.Empty;
+                Invalidate();
                 return;
+            }
             using (var g = CreateGraphics())
             {
                 float maxLineWidth = (Width - 2) * (Border + 1);
@@ -123,6 +127,7 @@ namespace RalviNia.Pda.Sidekick.Controls
 
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             Justify();
         }
 
