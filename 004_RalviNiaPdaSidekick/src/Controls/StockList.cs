@@ -127,7 +127,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                 pgrNavigation.PageIndex = 0;                
                 
                 GenerateControls(pgrNavigation.PageSize);
-                Menu.MenuItems[(int)SubMenu.InStock].Checked = true;
+                CheckMenuItem(Menu.MenuItems[(int)SubMenu.InStock]);
                 PopulateControls(StockBL.FindAvailableStockInfoByUser);                
             }
             catch (Exception ex)
