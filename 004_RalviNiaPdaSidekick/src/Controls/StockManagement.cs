@@ -16,7 +16,7 @@ namespace RalviNia.Pda.Sidekick.Controls
             var user = UserBL.FindById(userId);
             browser.Show();
             browser.BringToFront();
-            browser.Url = new Uri(string.Format("http://regional.stockportal.example/login.aspx?action=mobile&user={0}&hash={1}", user.Username, user.Password));
+            browser.Url = new Uri(string.Format("http://regional.stockportal.example/login.aspx?action=mobile&user={0}&hash={1}", Uri.EscapeDataString(user.Username), Uri.EscapeDataString(user.Password)));
             inputPanel.Enabled = false;
         }
 
