@@ -62,6 +62,7 @@ namespace RalviNia.Pda.Sidekick.Controls
             try
             {
                 MaxSelectableOrdinal = -1;
+                SelectedTab = null;
 
                 SuspendLayout();
                 
@@ -113,6 +114,8 @@ namespace RalviNia.Pda.Sidekick.Controls
         public void SelectTab(int taskId)
         {
             TaskTab taskItem = Controls.OfType<TaskTab>().SingleOrDefault(t => t.TaskId == taskId);
+            if (taskItem == null)
+                return;
 
             SelectTab(taskItem);
         }
