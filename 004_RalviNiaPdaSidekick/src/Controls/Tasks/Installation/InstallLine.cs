@@ -148,9 +148,18 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Installation
 
         private void UpdateQuantity(object sender, NumberEnteredEventArgs e)
         {
-            UpdateQuantity(e.Value);
-
-            RemoveNumberPad((LargeNumberPad) sender);
+            try
+            {
+                UpdateQuantity(e.Value);
+            }
+            catch (ApplicationException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                RemoveNumberPad((LargeNumberPad) sender);
+            }
         }
 
         private void UpdateQuantity(int value)
@@ -158,10 +167,13 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Installation
             // Only allow edits if we're enabled, and the quantity entered is greater than -1
             if (!Enabled || (value < 0)) return;
 
+            var previousQuantity = TaskStock.QuantityInstalled;
+
             TaskStock.QuantityInstalled = value * CalculationSign;
 
             if (!TaskBL.InsertOrUpdate(TaskStock))
             {
+                TaskStock.QuantityInstalled = previousQuantity;
                 throw new ApplicationException("Unable to save quantity.");
             }
 
