@@ -80,7 +80,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                 // User started task, but hasn't finished
                 lblInformation.Text = BeginMsg;
             }
-            else if (Task.Actioned != null)
+            else
             {
                 // User has finished task, so we're now in a review state
                 lblInformation.Text = DoneMsg;
@@ -195,7 +195,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                     pbPhoto.Width = s.Width;
                     pbPhoto.Height = s.Height;
 
-                    pnlPhoto.Height = pbPhoto.Height;
+                    pnlPhoto.Height = pbPhoto.Height + PhotoPadding*2;
 
                     pbPhoto.Location = new Point(PhotoPadding, PhotoPadding);
 
@@ -216,27 +216,25 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
         /// </summary>
         public override void Save()
         {
-            using (Image image = pbPhoto.Image)
+            Image image = pbPhoto.Image;
+            TaskFileDTO file = new TaskFileDTO
             {
-                pbPhoto.Image = null;
-                TaskFileDTO file = new TaskFileDTO
-                {
-                    TaskId = Task.Id,
-                    TaskFileTypeId = (int) TaskBL.TaskFileType.Image,
-                    File = Drawing.ImageToByteArray(image),
-                    EngineerComments = txtCaption.Text == PhotoTagText ? string.Empty : txtCaption.Text,
-                    Width = image.Width,
-                    Height = image.Height
-                };
+                TaskId = Task.Id,
+                TaskFileTypeId = (int) TaskBL.TaskFileType.Image,
+                File = Drawing.ImageToByteArray(image),
+                EngineerComments = txtCaption.Text == PhotoTagText ? string.Empty : txtCaption.Text,
+                Width = image.Width,
+                Height = image.Height
+            };
 
-                if (!TaskBL.SaveFile(file))
-                {
-                    throw new ApplicationException("Could not save photo.");
-                }
-
-                Task = TaskBL.FindById(Task.Id);
-                image.Dispose();
+            if (!TaskBL.SaveFile(file))
+            {
+                throw new ApplicationException("Could not save photo.");
             }
+
+            pbPhoto.Image = null;
+            image.Dispose();
+            Task = TaskBL.FindById(Task.Id);
 
             txtCaption.Text = string.Empty;
             txtCaption.Enabled = false;
