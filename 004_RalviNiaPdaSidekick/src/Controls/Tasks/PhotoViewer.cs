@@ -175,7 +175,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             {
                 var photoId = TaskFileIds[Index];
 
-                if (!TaskBL.SaveTaskFileComments(photoId, txtPhotoComment.Text.Replace("No Comments", string.Empty)))
+                if (!TaskBL.SaveTaskFileComments(photoId, txtPhotoComment.Text == "No Comments" ? string.Empty : txtPhotoComment.Text))
                 {
                     UserMessages.UnableToSaveChanged();
                 }
@@ -194,6 +194,11 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
         private void txtPhotoComment_GotFocus(object sender, EventArgs e)
         {
             inputPanel.Enabled = true;
+
+            if (txtPhotoComment.Text == "No Comments")
+            {
+                txtPhotoComment.Text = string.Empty;
+            }
         }
 
         private void inputPanel_EnabledChanged(object sender, EventArgs e)
