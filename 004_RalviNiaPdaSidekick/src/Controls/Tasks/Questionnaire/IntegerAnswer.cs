@@ -48,7 +48,10 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Questionnaire
         private void txtAnswer_TextChanged(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txtAnswer.Text))
+            {
+                FireAnswerChangedEvent();
                 return;
+            }
             try
             {
                 int.Parse(txtAnswer.Text);
