@@ -226,6 +226,7 @@ public class JobScreensTests : IDisposable
         foreach (var value in new[] { "Mrs Manager", "1", "Fair", "3", "1,0,1,", null })
         {
             asked.Add(F<PublishedQuestionDTO>(questionnaire, "CurrentQuestion").Id);
+            if (asked.Last() == 6) answer().AnswerValue = "1"; // fewer entries than answers
             if (value == null) Do(() => Click(F<Button>(answer(), "btnScan")));
             else answer().AnswerValue = value;
             Click(F<Button>(questionnaire, "btnNext"));

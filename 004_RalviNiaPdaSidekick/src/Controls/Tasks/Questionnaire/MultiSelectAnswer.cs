@@ -94,11 +94,21 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Questionnaire
 
         new public void Dispose()
         {
-            foreach (var chk in Controls.OfType<FlexiCheckbox>())
+            var checkBoxes = Controls.OfType<FlexiCheckbox>().ToList();
+            foreach (var chk in checkBoxes)
             {
                 chk.OnCheckStateChanged -= chk_CheckStateChanged;
             }
             Controls.Clear();
+            foreach (var chk in checkBoxes)
+            {
+                var font = chk.Font;
+                chk.Dispose();
+                if (font != null)
+                {
+                    font.Dispose();
+                }
+            }
             base.Dispose();
         }
 
@@ -131,7 +141,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Questionnaire
             {
                 Index = i,
                 DropDownAnswer = dda,
-                Checked = (answers[i] == "1" ? true : false)
+                Checked = (i < answers.Length && answers[i] == "1" ? true : false)
             }).Where(dda => dda.Checked).Select(dda => dda.DropDownAnswer.Id).ToList();
         }
 
