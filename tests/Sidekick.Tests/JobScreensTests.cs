@@ -241,6 +241,9 @@ public class JobScreensTests : IDisposable
             signature.GetType().GetMethod(e, Any).Invoke(signature, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 40, 30, 0) });
         F<TextBox>(signature, "txtName").Text = "Ann";
         F<TextBox>(signature, "txtRole").Text = "Manager";
+        foreach (var e in new[] { "SignMouseDown", "SignMouseUp" }) // a tap keeps the signature
+            signature.GetType().GetMethod(e, Any).Invoke(signature, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 40, 30, 0) });
+        Assert.True(signature.DoneButtonEnabled);
         Button("btnDone"); // the project asks for 10 characters of comments
         Assert.StartsWith("The job cannot be completed", said.Last());
         Click(F<PictureBox>(Tasks, "pbEngineerComments"));

@@ -422,6 +422,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
 
             var img = ImageManager.CreateImage(pbSign.Image, new Size(195, 100));
             var signature = RalviNia.Pda.Sidekick.Utilities.Drawing.ImageToByteArray(img);
+            img.Dispose();
             var taskFile = new TaskFileDTO
             {
                 TaskId = Task.Id,
@@ -471,7 +472,6 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             if (!Drawing)
             {
                 Drawing = true;
-                HasChanged = false;
                 _lastPoint = new Point(e.X, e.Y);
             }
         }
@@ -539,6 +539,14 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
         /// </summary>
         private void InitMemoryBitmap()
         {
+            if (_graphics != null)
+            {
+                _graphics.Dispose();
+            }
+            if (_bmp != null)
+            {
+                _bmp.Dispose();
+            }
             _bmp = new Bitmap(pbSign.Width, pbSign.Height);
             _graphics = Graphics.FromImage(_bmp);
             using (SolidBrush bg = new SolidBrush(Color.White))
