@@ -13,10 +13,10 @@ namespace RalviNia.Pda.Sidekick.Controls
     {
         private string OriginalText { get; set; }
         /// <summary>
-        /// Until Text is first assigned, OriginalText is null, and CompareTo(null) returns 1, so an
-        /// empty, untouched box already reports a change.
+        /// Until Text is first assigned, OriginalText is null and is compared as an empty string, so an
+        /// empty, untouched box reports no change.
         /// </summary>
-        public bool HasChanged { get { return txtBox.Text.CompareTo(OriginalText) != 0; } }
+        public bool HasChanged { get { return txtBox.Text.CompareTo(OriginalText ?? string.Empty) != 0; } }
 
         public override string Text
         {
