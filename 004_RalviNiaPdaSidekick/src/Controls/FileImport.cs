@@ -65,7 +65,12 @@ namespace RalviNia.Pda.Sidekick.Controls
             {
                 pnlList.SuspendLayout();
                 List<string> localPaths = TaskBL.FindLocalPaths(TaskId);
+                var oldItems = pnlList.Controls.OfType<Control>().ToList();
                 pnlList.Controls.Clear();
+                foreach (var old in oldItems)
+                {
+                    old.Dispose();
+                }
                 foreach (string image in images)
                 {
                     pnlList.Controls.Add(new ImportItem(image, localPaths.Contains(image)) { Dock = DockStyle.Top });
