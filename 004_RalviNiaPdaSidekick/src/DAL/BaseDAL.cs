@@ -59,9 +59,11 @@ namespace RalviNia.Pda.Sidekick.DAL
 
         protected static int GetLastPrimaryKey(SQLiteConnection conn)
         {
-            var command = conn.CreateCommand();
-            command.CommandText = @"SELECT last_insert_rowid()";
-            return Convert.ToInt32(command.ExecuteScalar());
+            using (var command = conn.CreateCommand())
+            {
+                command.CommandText = @"SELECT last_insert_rowid()";
+                return Convert.ToInt32(command.ExecuteScalar());
+            }
         }
 
         protected static string IdListToParameterList(IEnumerable<int> ids)
