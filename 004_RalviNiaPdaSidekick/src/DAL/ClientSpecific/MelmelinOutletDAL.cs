@@ -112,7 +112,8 @@ namespace RalviNia.Pda.Sidekick.DAL.ClientSpecific
 
         public static MelmelinOutletDTO FindByOutletId ( Int32 outletId )
         {
-            return FindByOutletId(new[] {outletId}).SingleOrDefault();
+            var outlets = FindByOutletId(new[] {outletId});
+            return outlets == null ? null : outlets.SingleOrDefault();
         }
 
         public static List<MelmelinOutletDTO> FindByOutletId ( IEnumerable<Int32> outletIds )
@@ -164,16 +165,17 @@ namespace RalviNia.Pda.Sidekick.DAL.ClientSpecific
                 {
                     conn.Open();
 
-                    SQLiteDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-
-                    var outletIds = new List<Int32>();
-                    
-                    while ( reader.Read() )
+                    using ( SQLiteDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection) )
                     {
-                        outletIds.Add( reader.GetInt32( reader.GetOrdinal("Id") ) );
-                    }
+                        var outletIds = new List<Int32>();
+                        
+                        while ( reader.Read() )
+                        {
+                            outletIds.Add( reader.GetInt32( reader.GetOrdinal("Id") ) );
+                        }
 
-                    return outletIds;
+                        return outletIds;
+                    }
                 }
             }
             catch ( SQLiteException exception )
@@ -219,6 +221,7 @@ namespace RalviNia.Pda.Sidekick.DAL.ClientSpecific
         {
             var melmelinOutlets = new List<MelmelinOutletDTO>();
 
+            using ( reader )
             while ( reader.Read() )
             {
                 var melmelinOutlet = new MelmelinOutletDTO
