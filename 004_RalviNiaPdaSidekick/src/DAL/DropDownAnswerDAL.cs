@@ -39,7 +39,8 @@ namespace RalviNia.Pda.Sidekick.DAL
 
                     // The command and its three parameters are built once; only the parameter
                     // values change for each item in the loop below.
-                    var comm = new SQLiteCommand(sql, conn);
+                    using (var comm = new SQLiteCommand(sql, conn))
+                    {
 
                     comm.Parameters.Add("@id", System.Data.DbType.Int32);
                     comm.Parameters.Add("@dropDownTypeId", System.Data.DbType.Int32);
@@ -64,6 +65,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                     }
 
                     conn.Close();
+                    }
                 }
                 return true;
             }
@@ -116,13 +118,18 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                                Text
                                                                        FROM  DropDownAnswer
                                                                        WHERE DropDownTypeId = @dropDownTypeId");
-                    var command = new SQLiteCommand(sql, conn);
-                    command.Parameters.AddWithValue("@dropDownTypeId", dropDownTypeId);
+                    using (var command = new SQLiteCommand(sql, conn))
+                    {
+                        command.Parameters.AddWithValue("@dropDownTypeId", dropDownTypeId);
 
-                    conn.Open();
-                    // The reader is drained by the helper before the connection is closed.
-                    dropDownAnswers = ReaderToDropDownAnswers(command.ExecuteReader());
-                    conn.Close();
+                        conn.Open();
+                        // The reader is drained by the helper before the connection is closed.
+                        using (var reader = command.ExecuteReader())
+                        {
+                            dropDownAnswers = ReaderToDropDownAnswers(reader);
+                        }
+                        conn.Close();
+                    }
                 }
 
                 return dropDownAnswers;
