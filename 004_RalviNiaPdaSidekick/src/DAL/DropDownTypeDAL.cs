@@ -47,11 +47,12 @@ namespace RalviNia.Pda.Sidekick.DAL
                     #region SQLiteCommand
 
                     // Create a new SQLite COmmand
-                    var command = new SQLiteCommand(@"INSERT OR REPLACE
+                    using (var command = new SQLiteCommand(@"INSERT OR REPLACE
                                                         INTO DropDownType (Id, 
                                                                            Description)
                                                         VALUES (@id,
-                                                                @description)", connection);
+                                                                @description)", connection))
+                    {
 
                     // Add the parameters to the query
                     command.Parameters.Add("@id", DbType.Int32);
@@ -82,6 +83,7 @@ namespace RalviNia.Pda.Sidekick.DAL
 
                         // Commit the transaction to store all the data
                         transaction.Commit();
+                    }
                     }
 
                     // Close the connection to finish
@@ -166,7 +168,10 @@ namespace RalviNia.Pda.Sidekick.DAL
                         // The whole list is read out before returning, so all rows are consumed
                         // while the connection is still open; the connection's using block then
                         // closes it.
-                        return ReaderToDropDownType(command.ExecuteReader(CommandBehavior.SequentialAccess));
+                        using (var reader = command.ExecuteReader(CommandBehavior.SequentialAccess))
+                        {
+                            return ReaderToDropDownType(reader);
+                        }
                     }
                 }
             }
