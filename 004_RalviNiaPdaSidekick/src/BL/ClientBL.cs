@@ -43,7 +43,7 @@ namespace RalviNia.Pda.Sidekick.BL
 
         public static ClientDTO FindById(int clientId)
         {
-            return FindById(new[] { clientId }).SingleOrDefault();
+            return (FindById(new[] { clientId }) ?? new List<ClientDTO>()).SingleOrDefault();
         }
 
         public static List<ClientDTO> FindById(IEnumerable<int> clientIds)

@@ -97,7 +97,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
 
         public static ClientDTO FindByTaskId(int taskId)
         {
-            return FindByTaskId(new[] { taskId }).SingleOrDefault();
+            return (FindByTaskId(new[] { taskId }) ?? new List<ClientDTO>()).SingleOrDefault();
         }
 
         public static List<ClientDTO> FindByTaskId(IEnumerable<int> taskIds)
@@ -133,7 +133,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
 
         public static ClientDTO FindById(int clientId)
         {
-            return FindById(new[] { clientId }).SingleOrDefault();
+            return (FindById(new[] { clientId }) ?? new List<ClientDTO>()).SingleOrDefault();
         }
 
         public static List<ClientDTO> FindById(IEnumerable<int> clientIds)
