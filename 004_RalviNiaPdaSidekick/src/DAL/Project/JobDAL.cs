@@ -248,13 +248,15 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                     //add the userId
                     sqlConn.Open();
                     sqlComm.Parameters.AddWithValue("@userId", userId);
-                    SQLiteDataReader reader = sqlComm.ExecuteReader();
-
-                    // Loop through the query result data and add the job to a list.
-                    while (reader.Read() == true)
+                    using (sqlComm)
+                    using (SQLiteDataReader reader = sqlComm.ExecuteReader())
                     {
-                        // Add the job to our result holder
-                        jobSummary.Add(reader.GetInt32(reader.GetOrdinal("Id")), reader.GetInt32(reader.GetOrdinal("StatusId")));
+                        // Loop through the query result data and add the job to a list.
+                        while (reader.Read() == true)
+                        {
+                            // Add the job to our result holder
+                            jobSummary.Add(reader.GetInt32(reader.GetOrdinal("Id")), reader.GetInt32(reader.GetOrdinal("StatusId")));
+                        }
                     }
                     
                     // Close/dispose of the connection
@@ -284,13 +286,15 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                                                        FROM Job", sqlConn);
 
                     sqlConn.Open();
-                    SQLiteDataReader reader = sqlComm.ExecuteReader();
-
-                    // Loop through the query result data and add the job to a list.
-                    while (reader.Read() == true)
+                    using (sqlComm)
+                    using (SQLiteDataReader reader = sqlComm.ExecuteReader())
                     {
-                        // Add the job to our result holder
-                        jobSummary.Add(reader.GetInt32(reader.GetOrdinal("Id")), reader.GetInt32(reader.GetOrdinal("StatusId")));
+                        // Loop through the query result data and add the job to a list.
+                        while (reader.Read() == true)
+                        {
+                            // Add the job to our result holder
+                            jobSummary.Add(reader.GetInt32(reader.GetOrdinal("Id")), reader.GetInt32(reader.GetOrdinal("StatusId")));
+                        }
                     }
                     
                     // Close/dispose of the connection
@@ -327,12 +331,14 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                     sqlConn.Open();
 
                     sqlComm.Parameters.AddWithValue("@userId", userId);
-                    SQLiteDataReader reader = sqlComm.ExecuteReader();
-
-                    // Loop through the query result data and add the project to a list.
-                    while (reader.Read() == true)
+                    using (sqlComm)
+                    using (SQLiteDataReader reader = sqlComm.ExecuteReader())
                     {
-                        projects.Add(reader.GetInt32(reader.GetOrdinal("ProjectId")));
+                        // Loop through the query result data and add the project to a list.
+                        while (reader.Read() == true)
+                        {
+                            projects.Add(reader.GetInt32(reader.GetOrdinal("ProjectId")));
+                        }
                     }
 
                     // Close/dispose of the connection
@@ -550,7 +556,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                 JobDTO job = new JobDTO
                 {
                     AssignedToUserId = reader.GetInt32(reader.GetOrdinal("AssignedToUserId")),
-                    EngineerComments = reader.GetString(reader.GetOrdinal("EngineerComments")),
+                    EngineerComments = ((reader.IsDBNull(reader.GetOrdinal("EngineerComments")) == true) ? string.Empty : reader.GetString(reader.GetOrdinal("EngineerComments"))),
                     Id = reader.GetInt32(reader.GetOrdinal("Id")),
                     Instructions = reader.GetString(reader.GetOrdinal("Instructions")),
                     OutletId = reader.GetInt32(reader.GetOrdinal("OutletId")),
@@ -717,7 +723,12 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
 
                     // This is the magic, since we're a timid bunch we prefer to use reader.Read rather than
                     // Populating the entire table into memory; bad for performance
-                    List<JobDTO> jobs = ReaderToJobs(sqlComm.ExecuteReader());
+                    List<JobDTO> jobs;
+                    using (sqlComm)
+                    using (SQLiteDataReader reader = sqlComm.ExecuteReader())
+                    {
+                        jobs = ReaderToJobs(reader);
+                    }
 
                     // Close connection to SQL
                     sqlConn.Close();
