@@ -44,6 +44,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                                                                 @clientId)", conn);
                     conn.Open();
 
+                    using (command)
                     using (SQLiteTransaction transaction = conn.BeginTransaction())
                     {
                         foreach (OutletDTO outlet in outlets)
@@ -134,7 +135,11 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                                                        WHERE Id = @outletId", conn);
                     conn.Open();
                     command.Parameters.AddWithValue("@outletId", id);
-                    outlet = ReaderToOutlets(command.ExecuteReader()).SingleOrDefault();
+                    using (command)
+                    using (SQLiteDataReader reader = command.ExecuteReader())
+                    {
+                        outlet = ReaderToOutlets(reader).SingleOrDefault();
+                    }
                     conn.Close();
                 }
                 return outlet;
@@ -167,7 +172,10 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                     {
                         command.Parameters.AddWithValue("@userId", id);
                         conn.Open();
-                        return ReaderToOutlets(command.ExecuteReader(CommandBehavior.CloseConnection));
+                        using (SQLiteDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection))
+                        {
+                            return ReaderToOutlets(reader);
+                        }
                     }
                 }
             }
