@@ -122,7 +122,12 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                     AddNamedParameters(cmdSelect, clientIds);
 
                     conn.Open();
-                    var retValue = ReaderToRepairTypes(cmdSelect.ExecuteReader());
+                    List<RepairTypeDTO> retValue;
+                    using (cmdSelect)
+                    using (var reader = cmdSelect.ExecuteReader())
+                    {
+                        retValue = ReaderToRepairTypes(reader);
+                    }
                     conn.Close();
 
                     return retValue;
