@@ -37,6 +37,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                                                                 @height,
                                                                 @uploaded,
                                                                 @localPath)", conn);
+                    using (cmd) {
                     cmd.Parameters.Add("@id", DbType.Int32);
                     cmd.Parameters.Add("@taskId", DbType.Int32);
                     cmd.Parameters.Add("@taskFileId", DbType.Int32);
@@ -69,6 +70,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     }
                     conn.Close();
                     return true;
+                    }
                 }
             }
             catch (SQLiteException e) {
@@ -130,6 +132,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     var cmd = new SQLiteCommand(@"DELETE
                                                         FROM  TaskFile
                                                         WHERE Id = @id", conn);
+                    using (cmd) {
                     conn.Open();
                     using (var transaction = conn.BeginTransaction()) {
                         foreach (var id in ids) {
@@ -140,6 +143,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     }
                     conn.Close();
                     return true;
+                    }
                 }
             }
             catch (SQLiteException e) {
@@ -161,6 +165,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     var cmd = new SQLiteCommand(@"DELETE
                                                         FROM  TaskFile
                                                         WHERE TaskId = @taskId", conn);
+                    using (cmd) {
                     conn.Open();
                     using(var transaction = conn.BeginTransaction()) {
                         foreach(var taskId in taskIds) {
@@ -171,6 +176,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     }
                     conn.Close();
                     return true;
+                    }
                 }
             }
             catch(SQLiteException e) {
@@ -254,7 +260,10 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                                                                       WHERE    Id = @id"), conn);
                     cmd.Parameters.AddWithValue("@id", id);
                     conn.Open();
-                    returnValue = ReaderToTaskFile(cmd.ExecuteReader()).SingleOrDefault();
+                    using (cmd)
+                    using (var reader = cmd.ExecuteReader()) {
+                        returnValue = ReaderToTaskFile(reader).SingleOrDefault();
+                    }
                     conn.Close();
                 }
                 return returnValue;
@@ -284,7 +293,10 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                                                                        WHERE TaskId = @taskId"), conn);
                     cmd.Parameters.AddWithValue("@taskId", taskId);
                     conn.Open();
-                    returnValue = ReaderToTaskFile(cmd.ExecuteReader());
+                    using (cmd)
+                    using (var reader = cmd.ExecuteReader()) {
+                        returnValue = ReaderToTaskFile(reader);
+                    }
                     conn.Close();
                 }
                 return returnValue;
@@ -303,9 +315,11 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     cmd.Parameters.AddWithValue("@taskId", taskId);
                     conn.Open();
                     var returnValue = new List<string>();
-                    var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                    using (cmd)
+                    using (var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection)) {
                     while (reader.Read()) {
                         returnValue.Add(reader.GetString(reader.GetOrdinal("LocalPath")));
+                    }
                     }
 
                     return returnValue;
@@ -349,7 +363,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project {
                     TaskId = reader.GetInt32(reader.GetOrdinal("TaskId")),
                     TaskFileTypeId = reader.GetInt32(reader.GetOrdinal("TaskFileTypeId")),
                     File = buffer,
-                    EngineerComments = reader.GetString(reader.GetOrdinal("EngineerComments")),
+                    EngineerComments = reader.IsDBNull(reader.GetOrdinal("EngineerComments")) ? null : reader.GetString(reader.GetOrdinal("EngineerComments")),
                     Width = reader.GetInt32(reader.GetOrdinal("Width")),
                     Height = reader.GetInt32(reader.GetOrdinal("Height")),
                     Uploaded = reader.GetBoolean(reader.GetOrdinal("Uploaded")),
