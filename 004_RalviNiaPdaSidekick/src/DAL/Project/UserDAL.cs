@@ -22,13 +22,14 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
             {
                 using (SQLiteConnection connection = new SQLiteConnection(ConnectionString))
                 {
-                    SQLiteCommand insertStatement = new SQLiteCommand(@"INSERT OR REPLACE
+                    using (SQLiteCommand insertStatement = new SQLiteCommand(@"INSERT OR REPLACE
                                                         INTO User (Id,
                                                                    Username, 
                                                                    Password)
                                                        VALUES (@id,
                                                                @username, 
-                                                               @password)", connection);
+                                                               @password)", connection))
+                    {
 
                     insertStatement.Parameters.Add("@id", System.Data.DbType.Int32);
                     insertStatement.Parameters.Add("@username", System.Data.DbType.String);
@@ -49,6 +50,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                         }
 
                         transaction.Commit();
+                    }
                     }
 
                     connection.Close();
@@ -78,13 +80,16 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                                                        FROM User
                                                        WHERE Id = @userId";
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
 
                     connection.Open();
 
                     command.Parameters.AddWithValue("@userId", id);                    
 
-                    data = ReaderToUsers(command.ExecuteReader()).SingleOrDefault();
+                    using (SQLiteDataReader reader = command.ExecuteReader())
+                        data = ReaderToUsers(reader).SingleOrDefault();
+                    }
 
                     connection.Close();
                 }
@@ -112,14 +117,17 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                                                        FROM User
                                                        WHERE Username = @username";
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
 
                     connection.Open();
 
                     command.Parameters.AddWithValue("@username", username);
 
 
-                    data = ReaderToUsers(command.ExecuteReader()).SingleOrDefault();
+                    using (SQLiteDataReader reader = command.ExecuteReader())
+                        data = ReaderToUsers(reader).SingleOrDefault();
+                    }
 
                     connection.Close();
                 }
