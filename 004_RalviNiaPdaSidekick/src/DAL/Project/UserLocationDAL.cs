@@ -129,7 +129,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
                 {
                     conn.Open();
 
-                    var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                    using (var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
                     return ReaderToUserLocations(reader);
                 }
             }
@@ -163,7 +163,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Project
 
                     conn.Open();
 
-                    var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                    using (var reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
                     return ReaderToUserLocations(reader);
                 }
             }
