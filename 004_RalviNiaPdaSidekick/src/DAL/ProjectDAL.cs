@@ -235,20 +235,23 @@ namespace RalviNia.Pda.Sidekick.DAL
         private static IEnumerable<ProjectDTO> ReaderToProjects(IDataReader reader)
         {
             var result = new List<ProjectDTO>();
-            while (reader.Read())
+            using (reader)
             {
-                ProjectDTO project = new ProjectDTO
+                while (reader.Read())
                 {
-                    Id = reader.GetInt32(reader.GetOrdinal("Id")),
-                    Code = reader.GetString(reader.GetOrdinal("Code")),
-                    ClientId = reader.GetInt32(reader.GetOrdinal("ClientId")),
-                    MinimumCommentLength = reader.GetInt32(reader.GetOrdinal("MinimumCommentLength")),
-                    PhotoWidth = reader.GetInt32(reader.GetOrdinal("PhotoWidth")),
-                    PhotoHeight = reader.GetInt32(reader.GetOrdinal("PhotoHeight")),
-                    ProjectManager = reader.GetString(reader.GetOrdinal("ProjectManager")),
-                    ProjectManagerPhoneNumber = reader.GetString(reader.GetOrdinal("ProjectManagerPhoneNumber"))
-                };
-                result.Add(project);
+                    ProjectDTO project = new ProjectDTO
+                    {
+                        Id = reader.GetInt32(reader.GetOrdinal("Id")),
+                        Code = reader.GetString(reader.GetOrdinal("Code")),
+                        ClientId = reader.GetInt32(reader.GetOrdinal("ClientId")),
+                        MinimumCommentLength = reader.GetInt32(reader.GetOrdinal("MinimumCommentLength")),
+                        PhotoWidth = reader.GetInt32(reader.GetOrdinal("PhotoWidth")),
+                        PhotoHeight = reader.GetInt32(reader.GetOrdinal("PhotoHeight")),
+                        ProjectManager = reader.GetString(reader.GetOrdinal("ProjectManager")),
+                        ProjectManagerPhoneNumber = reader.GetString(reader.GetOrdinal("ProjectManagerPhoneNumber"))
+                    };
+                    result.Add(project);
+                }
             }
             return result;
         }
