@@ -22,7 +22,7 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 using (SQLiteConnection connection = new SQLiteConnection(ConnectionString))
                 {
-                    SQLiteCommand insertStatement = new SQLiteCommand(@"INSERT OR REPLACE
+                    using (SQLiteCommand insertStatement = new SQLiteCommand(@"INSERT OR REPLACE
                                                         INTO PublishedQuestion (QuestionId, 
                                                                                 Version, 
                                                                                 QuestionnaireId,
@@ -42,7 +42,8 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                @answerTypeId,
                                                                @dropDownTypeId,
                                                                @skipId,
-                                                               @skipCondition)", connection);
+                                                               @skipCondition)", connection))
+                    {
 
                     insertStatement.Parameters.Add("@questionId", System.Data.DbType.Int32);
                     insertStatement.Parameters.Add("@version", System.Data.DbType.Int32);
@@ -76,6 +77,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                         }
 
                         transaction.Commit();
+                    }
                     }
 
                     connection.Close();
@@ -144,13 +146,17 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        WHERE t.Id = @taskId
                                                                        ORDER BY pq.Ordinal");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@taskId", taskId);
 
-                    command.Parameters.AddWithValue("@taskId", taskId);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader());
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader);
+                        }
+                    }
 
                     connection.Close();
                 }
@@ -189,15 +195,19 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        AND pq.Ordinal BETWEEN @ordinalFrom AND @ordinalTo
                                                                        ORDER BY pq.Ordinal");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@taskId", taskId);
+                        command.Parameters.AddWithValue("@ordinalFrom", ordinalFrom);
+                        command.Parameters.AddWithValue("@ordinalTo", ordinalTo);
 
-                    command.Parameters.AddWithValue("@taskId", taskId);
-                    command.Parameters.AddWithValue("@ordinalFrom", ordinalFrom);
-                    command.Parameters.AddWithValue("@ordinalTo", ordinalTo);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader());
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader);
+                        }
+                    }
 
                     connection.Close();
                 }
@@ -235,14 +245,18 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        ORDER BY Ordinal DESC, QuestionId
                                                                        LIMIT 1");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@questionnaireId", questionnaireId);
+                        command.Parameters.AddWithValue("@version", version);
 
-                    command.Parameters.AddWithValue("@questionnaireId", questionnaireId);
-                    command.Parameters.AddWithValue("@version", version);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader()).SingleOrDefault();
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader).SingleOrDefault();
+                        }
+                    }
 
                     connection.Close();
                 }
@@ -280,14 +294,18 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        ORDER BY Ordinal ASC, QuestionId
                                                                        LIMIT 1");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@questionnaireId", questionnaireId);
+                        command.Parameters.AddWithValue("@version", version);
 
-                    command.Parameters.AddWithValue("@questionnaireId", questionnaireId);
-                    command.Parameters.AddWithValue("@version", version);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader()).SingleOrDefault();
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader).SingleOrDefault();
+                        }
+                    }
 
                     connection.Close();
                 }
@@ -323,14 +341,18 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        WHERE QuestionId = @questionId
                                                                        AND   Version = @version");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@questionId", id);
+                        command.Parameters.AddWithValue("@version", version);
 
-                    command.Parameters.AddWithValue("@questionId", id);
-                    command.Parameters.AddWithValue("@version", version);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader()).SingleOrDefault();
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader).SingleOrDefault();
+                        }
+                    }
 
                     connection.Close();
                 }
@@ -371,14 +393,18 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        ORDER BY pq.Ordinal DESC
                                                                        LIMIT 1");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@taskId", taskId);
+                        command.Parameters.AddWithValue("@ordinal", ordinalTarget);
 
-                    command.Parameters.AddWithValue("@taskId", taskId);
-                    command.Parameters.AddWithValue("@ordinal", ordinalTarget);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader()).SingleOrDefault();
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader).SingleOrDefault();
+                        }
+                    }
 
                     connection.Close();
                 }
@@ -417,15 +443,19 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        ORDER BY Ordinal
                                                                        LIMIT 1");
 
-                    SQLiteCommand command = new SQLiteCommand(query, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(query, connection))
+                    {
+                        command.Parameters.AddWithValue("@questionnaireId", questionnaireId);
+                        command.Parameters.AddWithValue("@version", version);
+                        command.Parameters.AddWithValue("@ordinal", ordinal);
 
-                    command.Parameters.AddWithValue("@questionnaireId", questionnaireId);
-                    command.Parameters.AddWithValue("@version", version);
-                    command.Parameters.AddWithValue("@ordinal", ordinal);
+                        connection.Open();
 
-                    connection.Open();
-
-                    data = ReaderToQuestion(command.ExecuteReader()).SingleOrDefault();
+                        using (SQLiteDataReader reader = command.ExecuteReader())
+                        {
+                            data = ReaderToQuestion(reader).SingleOrDefault();
+                        }
+                    }
 
                     connection.Close();
                 }
