@@ -16,13 +16,14 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 using (SQLiteConnection conn = new SQLiteConnection(BaseDAL.ConnectionString))
                 {
-                    SQLiteCommand cmd = new SQLiteCommand(@"INSERT OR REPLACE
+                    using (SQLiteCommand cmd = new SQLiteCommand(@"INSERT OR REPLACE
                                                         INTO PublishedQuestionnaire (Id, 
                                                                                      Version, 
                                                                                      Name)
                                                        VALUES (@id,
                                                                @version, 
-                                                               @name)", conn);
+                                                               @name)", conn))
+                    {
                     cmd.Parameters.Add("@id", DbType.Int32);
                     cmd.Parameters.Add("@version", DbType.Int32);
                     cmd.Parameters.Add("@name", DbType.String);
@@ -39,6 +40,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                         trans.Commit();
                     }
                     conn.Close();
+                    }
                 }
                 return true;
             }
@@ -87,7 +89,8 @@ namespace RalviNia.Pda.Sidekick.DAL
                                        FROM PublishedQuestionnaire", conn))
                     {
                         conn.Open();
-                        return ReaderToQuestionnaires(cmd.ExecuteReader(CommandBehavior.CloseConnection));
+                        using (SQLiteDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+                            return ReaderToQuestionnaires(reader);
                     }
                 }
             }
@@ -115,7 +118,8 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                            AND tq.Version = pq.Version)", conn))
                     {
                         conn.Open();
-                        return ReaderToQuestionnaires(cmd.ExecuteReader(CommandBehavior.CloseConnection));
+                        using (SQLiteDataReader reader = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+                            return ReaderToQuestionnaires(reader);
                     }
                 }
             }
