@@ -166,12 +166,16 @@ namespace RalviNia.Pda.Sidekick.DAL.Questionnaire
                                                                        WHERE a.TaskId = @taskId
                                                                        AND   a.QuestionId = @questionId");
 
-                    var cmd = new SQLiteCommand(query, conn);
-                    cmd.Parameters.AddWithValue("@taskId", taskId);
-                    cmd.Parameters.AddWithValue("@questionId", questionId);
-                    conn.Open();
+                    AnswerDTO answer;
+                    using (var cmd = new SQLiteCommand(query, conn))
+                    {
+                        cmd.Parameters.AddWithValue("@taskId", taskId);
+                        cmd.Parameters.AddWithValue("@questionId", questionId);
+                        conn.Open();
 
-                    var answer = ReaderToAnswers(cmd.ExecuteReader()).SingleOrDefault();
+                        using (var reader = cmd.ExecuteReader())
+                            answer = ReaderToAnswers(reader).SingleOrDefault();
+                    }
 
                     conn.Close();
 
@@ -214,11 +218,14 @@ namespace RalviNia.Pda.Sidekick.DAL.Questionnaire
                                                                        WHERE t.Id = @taskId
                                                                        ORDER BY pq.Ordinal");
                     
-                    var cmd = new SQLiteCommand(query, conn);
-                    cmd.Parameters.AddWithValue("@taskId", taskId);
-                    conn.Open();
+                    using (var cmd = new SQLiteCommand(query, conn))
+                    {
+                        cmd.Parameters.AddWithValue("@taskId", taskId);
+                        conn.Open();
 
-                    answers = ReaderToAnswers(cmd.ExecuteReader());
+                        using (var reader = cmd.ExecuteReader())
+                            answers = ReaderToAnswers(reader);
+                    }
                  
                     conn.Close();
                 }
@@ -299,11 +306,14 @@ namespace RalviNia.Pda.Sidekick.DAL.Questionnaire
                                                                        WHERE j.Id = @jobId
                                                                        ORDER BY pq.Ordinal");
                     
-                    var cmd = new SQLiteCommand(query, conn);
-                    cmd.Parameters.AddWithValue("@jobId", jobId);
-                    conn.Open();
+                    using (var cmd = new SQLiteCommand(query, conn))
+                    {
+                        cmd.Parameters.AddWithValue("@jobId", jobId);
+                        conn.Open();
 
-                    answers = ReaderToAnswers(cmd.ExecuteReader());
+                        using (var reader = cmd.ExecuteReader())
+                            answers = ReaderToAnswers(reader);
+                    }
                  
                     conn.Close();
                 }
