@@ -113,7 +113,8 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
 
         public static StockDTO FindById(int stockId)
         {
-            return FindById(new[] {stockId}).SingleOrDefault();
+            var stocks = FindById(new[] {stockId});
+            return stocks == null ? null : stocks.SingleOrDefault();
         }
 
         public static List<StockDTO> FindById(IEnumerable<int> stockIds)
