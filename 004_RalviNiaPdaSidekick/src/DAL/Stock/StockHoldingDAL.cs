@@ -17,7 +17,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
             {
                 using (SQLiteConnection conn = new SQLiteConnection(BaseDAL.ConnectionString))
                 {
-                    SQLiteCommand cmd = new SQLiteCommand(@"INSERT OR REPLACE
+                    using (SQLiteCommand cmd = new SQLiteCommand(@"INSERT OR REPLACE
                                                         INTO StockHolding (UserId, 
                                                                            StockId,
                                                                            Usable,
@@ -31,7 +31,8 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
                                                                @uplift,
                                                                @return,
                                                                @storage,
-                                                               @transfer)", conn);
+                                                               @transfer)", conn))
+                    {
                     cmd.Parameters.Add("@userId", DbType.Int32);
                     cmd.Parameters.Add("@stockId", DbType.Int32);
                     cmd.Parameters.Add("@usable", DbType.Int32); 
@@ -54,6 +55,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
                             cmd.ExecuteNonQuery();
                         }
                         trans.Commit();
+                    }
                     }
                     conn.Close();
                 }
@@ -102,20 +104,24 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
             {
                 using (SQLiteConnection conn = new SQLiteConnection(BaseDAL.ConnectionString))
                 {
-                    SQLiteCommand cmd = new SQLiteCommand(@"SELECT  DISTINCT StockId
+                    using (SQLiteCommand cmd = new SQLiteCommand(@"SELECT  DISTINCT StockId
                                                         FROM    StockHolding sh
                                                         WHERE   NOT EXISTS (SELECT  'x'
                                                                             FROM    Stock s
-                                                                            WHERE   s.Id = sh.StockId)", conn);
+                                                                            WHERE   s.Id = sh.StockId)", conn))
+                    {
                     conn.Open();
                     List<Int32> stockIds = new List<Int32>();
-                    SQLiteDataReader reader = cmd.ExecuteReader();
+                    using (SQLiteDataReader reader = cmd.ExecuteReader())
+                    {
                     while (reader.Read())
                     {
                         stockIds.Add(reader.GetInt32(0));
                     }
+                    }
                     conn.Close();
                     return stockIds;
+                    }
                 }
             }
             catch (SQLiteException sqliteEx)
