@@ -40,7 +40,8 @@ namespace RalviNia.Pda.Sidekick.DAL
                          VALUES (@id,
                                  @description)";
 
-                    SQLiteCommand command = new SQLiteCommand(sql, connection);
+                    using (SQLiteCommand command = new SQLiteCommand(sql, connection))
+                    {
                     command.Parameters.Add("@id", DbType.Int32);
                     command.Parameters.Add("@description", DbType.String);
 
@@ -57,6 +58,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                         }
 
                         transaction.Commit();
+                    }
                     }
 
                     connection.Close();
@@ -87,13 +89,17 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                       FROM  StoreArea
                                                       WHERE Id = @id";
 
-                    SQLiteCommand command = new SQLiteCommand(string.Format(strSql), connection);
-                    command.Parameters.AddWithValue("@id", id);
+                    using (SQLiteCommand command = new SQLiteCommand(string.Format(strSql), connection))
+                    {
+                        command.Parameters.AddWithValue("@id", id);
 
-                    connection.Open();
+                        connection.Open();
 
-                    IDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection);
-                    return ReaderToStoreArea(reader).SingleOrDefault();
+                        using (IDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection))
+                        {
+                            return ReaderToStoreArea(reader).SingleOrDefault();
+                        }
+                    }
                 }
             }
             catch (SQLiteException ex)
