@@ -237,12 +237,14 @@ namespace RalviNia.Pda.Sidekick.DAL
 
                     cmd.Parameters.AddWithValue("@userId", userId);
 
-                    SQLiteDataReader reader = cmd.ExecuteReader();
-
-                    while (reader.Read())
+                    using (cmd)
+                    using (SQLiteDataReader reader = cmd.ExecuteReader())
                     {
-                        taskStatuses.Add(reader.GetInt32(reader.GetOrdinal("Id")),
-                                         reader.GetInt32(reader.GetOrdinal("StatusId")));
+                        while (reader.Read())
+                        {
+                            taskStatuses.Add(reader.GetInt32(reader.GetOrdinal("Id")),
+                                             reader.GetInt32(reader.GetOrdinal("StatusId")));
+                        }
                     }
 
                     conn.Close();
@@ -272,7 +274,8 @@ namespace RalviNia.Pda.Sidekick.DAL
 
                     conn.Open();
 
-                    int returnValue = Convert.ToInt32(cmd.ExecuteScalar());
+                    object minId = cmd.ExecuteScalar();
+                    int returnValue = (minId == null || minId == DBNull.Value) ? 0 : Convert.ToInt32(minId);
 
                     conn.Close();
 
@@ -363,7 +366,9 @@ namespace RalviNia.Pda.Sidekick.DAL
 
                     conn.Open();
 
-                    List<TaskDTO> returnValue = ReaderToTasks(cmd.ExecuteReader());
+                    List<TaskDTO> returnValue;
+                    using (cmd)
+                        returnValue = ReaderToTasks(cmd.ExecuteReader());
 
                     conn.Close();
 
@@ -384,7 +389,8 @@ namespace RalviNia.Pda.Sidekick.DAL
         /// <returns>On success, Task object, or on failure, null.</returns>
         public static TaskDTO FindById(int taskId)
         {
-            return FindById(new[] { taskId }).SingleOrDefault();
+            List<TaskDTO> tasks = FindById(new[] { taskId });
+            return tasks == null ? null : tasks.SingleOrDefault();
         }
 
         /// <summary>
@@ -418,7 +424,9 @@ namespace RalviNia.Pda.Sidekick.DAL
 
                     conn.Open();
 
-                    List<TaskDTO> returnValue = ReaderToTasks(cmd.ExecuteReader());
+                    List<TaskDTO> returnValue;
+                    using (cmd)
+                        returnValue = ReaderToTasks(cmd.ExecuteReader());
 
                     conn.Close();
 
@@ -436,6 +444,7 @@ namespace RalviNia.Pda.Sidekick.DAL
         {
             var returnValue = new List<TaskDTO>();
 
+            using (reader)
             while (reader.Read())
             {
                 var task = new TaskDTO
