@@ -184,7 +184,7 @@ namespace RalviNia.Pda.Sidekick.BL
 
         public static TaskQuestionnaireDTO FindInstanceByTaskId(int taskId)
         {
-            return FindInstanceByTaskId(new int[] { taskId }).SingleOrDefault();
+            return (FindInstanceByTaskId(new int[] { taskId }) ?? new List<TaskQuestionnaireDTO>()).SingleOrDefault();
         }
 
         public static List<TaskQuestionnaireDTO> FindInstanceByTaskId(IEnumerable<int> taskIds)

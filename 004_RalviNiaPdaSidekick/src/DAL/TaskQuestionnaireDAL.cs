@@ -149,15 +149,16 @@ namespace RalviNia.Pda.Sidekick.DAL
                 {
                     var result = new List<KeyValuePair<int, int>>();
                     conn.Open();
-                    SQLiteDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection);
-
-                    // The reader is fully drained into the list before returning, so the result
-                    // does not depend on the connection staying open.
-                    while (reader.Read())
+                    using (SQLiteDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection))
                     {
-                        result.Add(new KeyValuePair<int, int>(
-                            reader.GetInt32(reader.GetOrdinal("QuestionnaireId")), 
-                            reader.GetInt32(reader.GetOrdinal("Version"))));
+                        // The reader is fully drained into the list before returning, so the result
+                        // does not depend on the connection staying open.
+                        while (reader.Read())
+                        {
+                            result.Add(new KeyValuePair<int, int>(
+                                reader.GetInt32(reader.GetOrdinal("QuestionnaireId")), 
+                                reader.GetInt32(reader.GetOrdinal("Version"))));
+                        }
                     }
 
                     return result;
@@ -174,7 +175,8 @@ namespace RalviNia.Pda.Sidekick.DAL
         {
             // SingleOrDefault gives null when the task has no row. With more than one row it
             // throws InvalidOperationException, which no catch here handles.
-            return FindByTaskId(new []{taskId}).SingleOrDefault();
+            List<TaskQuestionnaireDTO> found = FindByTaskId(new []{taskId});
+            return found == null ? null : found.SingleOrDefault();
         }
 
         public static List<TaskQuestionnaireDTO> FindByTaskId(IEnumerable<int> taskIds)
