@@ -134,6 +134,8 @@ public class LayersTests
         Assert.False(StockBL.HasCreatedNegatives(40, 601));
         TaskBL.InsertOrUpdate(new TaskStockDTO { TaskId = task.Id, StockId = 601, QuantityRequested = 0, QuantityInstalled = 4, CreatedLocally = true });
         Assert.True(StockBL.HasCreatedNegatives(40, 601)); // 4 installed, 3 held
+        TaskBL.InsertOrUpdate(new TaskStockDTO { TaskId = Task(job.Id, TaskBL.TaskType.Installation, 2).Id, StockId = 601, QuantityRequested = 1 });
+        Assert.Equal(2, TaskStockDAL.FindByUserId(40, 601).Count); // one stock item on two tasks
         Assert.False(StockBL.HasCreatedNegatives(40, 602)); // nothing installed: a missing holding counts as none
         TaskBL.InsertOrUpdate(new TaskStockDTO { TaskId = task.Id, StockId = 602, QuantityRequested = 2, QuantityInstalled = 1 });
         Assert.True(StockBL.HasCreatedNegatives(40, 602)); // its bulbs are held by nobody

@@ -22,7 +22,7 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 using (var connection = new SQLiteConnection(ConnectionString))
                 {
-                    var command =
+                    using (var command =
                         new SQLiteCommand(
                             @"INSERT OR REPLACE
                                                         INTO TaskStock (TaskId, 
@@ -34,7 +34,8 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                @stockId, 
                                                                @quantityRequested, 
                                                                @quantityInstalled, 
-                                                               @createdLocally)", connection);
+                                                               @createdLocally)", connection))
+                    {
 
                     command.Parameters.Add("@taskId", System.Data.DbType.Int32);
                     command.Parameters.Add("@stockId", System.Data.DbType.Int32);
@@ -57,6 +58,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                         transaction.Commit();
                     }
                     connection.Close();
+                    }
                 }
 
                 return true;
@@ -83,10 +85,11 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 using (var connection = new SQLiteConnection(ConnectionString))
                 {
-                    var command = new SQLiteCommand(
+                    using (var command = new SQLiteCommand(
                         @"DELETE
                                                         FROM  TaskStock
-                                                        WHERE TaskId = @taskId", connection);
+                                                        WHERE TaskId = @taskId", connection))
+                    {
                     connection.Open();
 
                     using (var transaction = connection.BeginTransaction())
@@ -99,6 +102,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                         transaction.Commit();
                     }
                     connection.Close();
+                    }
                 }
                 return true;
             }
@@ -155,7 +159,7 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 using (var connection = new SQLiteConnection(ConnectionString))
                 {
-                    var command = new SQLiteCommand(string.Format(
+                    using (var command = new SQLiteCommand(string.Format(
                                                         @"SELECT   TaskId,
                                                                                StockId, 
                                                                                QuantityRequested, 
@@ -163,14 +167,17 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                                CreatedLocally
                                                                        FROM  TaskStock
                                                                        WHERE TaskId IN ({0})", IdListToParameterList(taskIds))
-                                                    , connection);
+                                                    , connection))
+                    {
                     AddNamedParameters(command, taskIds);
                     connection.Open();
-                    var reader = command.ExecuteReader();
-                    var taskStock = ReaderToTaskStock(reader);
+                    List<TaskStockDTO> taskStock;
+                    using (var reader = command.ExecuteReader())
+                        taskStock = ReaderToTaskStock(reader);
                     connection.Close();
 
                     return taskStock;
+                    }
                 }
             }
             catch (SQLiteException ex)
@@ -220,7 +227,7 @@ namespace RalviNia.Pda.Sidekick.DAL
              {
                  using (var connection = new SQLiteConnection(ConnectionString))
                  {
-                     var command = new SQLiteCommand(string.Format(
+                     using (var command = new SQLiteCommand(string.Format(
                                                         @"SELECT   ts.TaskId,
                                                                                ts.StockId, 
                                                                                ts.QuantityRequested, 
@@ -229,14 +236,17 @@ namespace RalviNia.Pda.Sidekick.DAL
                                                                        FROM  TaskStock ts
                                                                        INNER JOIN Task t ON ts.TaskId = t.Id
                                                                        WHERE t.JobId IN ({0})", IdListToParameterList(jobIds)),
-                                                     connection);
+                                                     connection))
+                     {
                      AddNamedParameters(command, jobIds);
                      connection.Open();
-                     var reader = command.ExecuteReader();
-                     var taskStock = ReaderToTaskStock(reader);
+                     List<TaskStockDTO> taskStock;
+                     using (var reader = command.ExecuteReader())
+                         taskStock = ReaderToTaskStock(reader);
                      connection.Close();
 
                      return taskStock;
+                     }
                  }
              }
              catch (SQLiteException ex)
@@ -267,7 +277,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                     command.Parameters.AddWithValue("@userId", userId);
                     command.Parameters.AddWithValue("@stockId", stockId);
                     connection.Open();
-                    return ReaderToTaskStock(command.ExecuteReader(System.Data.CommandBehavior.SingleRow));
+                    return ReaderToTaskStock(command.ExecuteReader());
                 }
             }
             catch (SQLiteException ex)
@@ -283,22 +293,24 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 using (var connection = new SQLiteConnection(ConnectionString))
                 {
-                    var command =
+                    using (var command =
                         new SQLiteCommand(
                            @"SELECT  DISTINCT StockId
                                                         FROM    TaskStock ts
                                                         WHERE   NOT EXISTS (SELECT  'x'
                                                                             FROM    Stock s
-                                                                            WHERE   s.Id = ts.StockId)", connection);
+                                                                            WHERE   s.Id = ts.StockId)", connection))
+                    {
                     connection.Open();
                     var idsRequiringInfo = new List<int>();
-                    var reader = command.ExecuteReader();
+                    using (var reader = command.ExecuteReader())
                     while (reader.Read())
                     {
                         idsRequiringInfo.Add(reader.GetInt32(0));
                     }
                     connection.Close();
                     return idsRequiringInfo;
+                    }
                 }
             }
             catch (SQLiteException ex)
