@@ -315,6 +315,7 @@ namespace RalviNia.Pda.Sidekick
                 using (var img = new MemoryStream())
                 {
                     image.Save(img, ImageFormat.Jpeg);
+                    img.Position = 0;
                     return CreateImage(img, size);
                 }
             }
@@ -357,7 +358,7 @@ namespace RalviNia.Pda.Sidekick
             var iar = originalSize.Height / (float) originalSize.Width;
 
             float x, y;
-            if (oar < iar)
+            if (oar < targetArea.Width / (float) targetArea.Height)
             {
                 y = targetArea.Height;
                 x = targetArea.Height * oar;
