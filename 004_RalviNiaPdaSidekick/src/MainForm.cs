@@ -169,6 +169,7 @@ namespace RalviNia.Pda.Sidekick
             catch (Exception ex)
             {
                 Logging.SaveException(ex);
+                UserMessages.UnexpectedError(ex);
             }
             finally
             {
