@@ -158,7 +158,7 @@ namespace RalviNia.Pda.Sidekick
 
         public static DialogResult UnableToSaveChanged()
         {
-            return MessageBox.Show("The changes you made were not saved. Please try again. If the issue persists please contact IT Support.", "Unable to Save", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+            return MessageBox.Show("The changes you made were not saved. Please try again. If the issue persists please contact IT Support.", "Unable to Save", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
         public static DialogResult ChangesSaved()
