@@ -40,10 +40,11 @@ namespace RalviNia.Pda.Sidekick.Utilities
                                      Status = "Connecting to server"
                                  });
             }
+            WebResponse response = null;
             try
             {
                 WebRequest req = WebRequest.Create(fileUrl);
-                WebResponse response = req.GetResponse();
+                response = req.GetResponse();
                 Stream stream = response.GetResponseStream();
 
                 if (stream == null)
@@ -122,6 +123,13 @@ namespace RalviNia.Pda.Sidekick.Utilities
                                      });
                 }
                 return false;
+            }
+            finally
+            {
+                if (response != null)
+                {
+                    response.Close();
+                }
             }
         }
         public static bool StartProcess(string file, string arguments)
