@@ -65,6 +65,7 @@ namespace RalviNia.Pda.Sidekick.Utilities
                     }
                 }
 
+                control.Text = finalText;
                 control.Height = (int)g.MeasureString(finalText, control.Font).Height;
             }
             control.Invalidate();
