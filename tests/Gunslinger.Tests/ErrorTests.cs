@@ -15,7 +15,7 @@ public class ErrorTests
             using (Ui.Login(s))
             {
                 Ui.Tap(Gun.FunctionList, "btnBookings_Click");
-                Ui.Tap(Forms.F<Gunslinger.Controls.ActivitiyLine[]>(Gun.ActivityList, "_pickLines")[0], "pnlBack_Click");
+                Ui.Tap(Forms.F<Gunslinger.Controls.ActivityLine[]>(Gun.ActivityList, "_pickLines")[0], "pnlBack_Click");
                 Assert.Equal("Pick in progress or completed!", Ui.Seen.Single());
                 Assert.False(Gun.TaskList.Visible);
                 Assert.Equal("2", Ui.Activity(s, 301, "HeldBy"));

@@ -10,7 +10,7 @@ using Xunit;
 // Each job from the program's start against the stand-in warehouse server, its result read back from the server.
 public class JobTests
 {
-    static ActivitiyLine Line(int i) { return Forms.F<ActivitiyLine[]>(Gun.ActivityList, "_pickLines")[i]; }
+    static ActivityLine Line(int i) { return Forms.F<ActivityLine[]>(Gun.ActivityList, "_pickLines")[i]; }
 
     [Fact]
     public void LoginChecksThePinThenOffersTheUsersWarehouses()

@@ -11,12 +11,12 @@ namespace Gunslinger.Controls
     /// </summary>
     public partial class ActivityList : UserControl
     {
-        private ActivitiyLine _currentLine;
+        private ActivityLine _currentLine;
 
         private int _activityType;
         private PickDto[] _pickDtos;
         private PickDto[] _allDtos;
-        private readonly ActivitiyLine[] _pickLines;
+        private readonly ActivityLine[] _pickLines;
 
         private int _page;
         private int _last;
@@ -24,12 +24,12 @@ namespace Gunslinger.Controls
         public ActivityList()
         {
             InitializeComponent();
-            _pickLines = new ActivitiyLine[4];
+            _pickLines = new ActivityLine[4];
 
             int top = 0;
             for (int i = 0; i < 3; i++)
             {
-                _pickLines[i] = new ActivitiyLine {Top = top};
+                _pickLines[i] = new ActivityLine {Top = top};
                 pnlList.Controls.Add(_pickLines[i]);
                 top += _pickLines[i].Height;
             }
@@ -181,7 +181,7 @@ namespace Gunslinger.Controls
         /// <summary>
         /// Called always when a line control raises a select event
         /// </summary>
-        private void LineSelected(ActivitiyLine selectedLine)
+        private void LineSelected(ActivityLine selectedLine)
         {
             switch (_activityType)
             {

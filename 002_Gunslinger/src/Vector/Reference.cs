@@ -1215,7 +1215,7 @@ namespace Gunslinger.Vector {
     }
     
     /// <summary>
-    /// Kind of a pick list. The values are the rows of ActivitiyLine's icon strip, whose default case
+    /// Kind of a pick list. The values are the rows of ActivityLine's icon strip, whose default case
     /// shows the row of the type's value.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vector.cjsportal.co.uk/")]

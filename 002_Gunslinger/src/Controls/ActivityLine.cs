@@ -4,15 +4,15 @@ using Gunslinger.Vector;
 
 namespace Gunslinger.Controls
 {
-    public partial class ActivitiyLine : UserControl
+    public partial class ActivityLine : UserControl
     {
-        public ActivitiyLine()
+        public ActivityLine()
         {
             InitializeComponent();
         }
 
         private bool _selected;
-        public delegate void JobLineDelegate(ActivitiyLine jl);
+        public delegate void JobLineDelegate(ActivityLine jl);
         private JobLineDelegate _callback;
 
         private PickDto _activity;

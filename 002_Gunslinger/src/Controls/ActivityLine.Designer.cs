@@ -1,6 +1,6 @@
 namespace Gunslinger.Controls
 {
-    partial class ActivitiyLine
+    partial class ActivityLine
     {
         /// <summary> 
         /// Required designer variable.
@@ -28,7 +28,7 @@ namespace Gunslinger.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ActivitiyLine));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ActivityLine));
             this.pnlIcon = new System.Windows.Forms.Panel();
             this.pbIcon = new System.Windows.Forms.PictureBox();
             this.pnlBack = new System.Windows.Forms.Panel();
@@ -129,7 +129,7 @@ namespace Gunslinger.Controls
             this.pbUrgency.Size = new System.Drawing.Size(32, 60);
             this.pbUrgency.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             // 
-            // ActivitiyLine
+            // ActivityLine
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -137,7 +137,7 @@ namespace Gunslinger.Controls
             this.Controls.Add(this.pnlSpacer);
             this.Controls.Add(this.pnlBack);
             this.Controls.Add(this.pnlIcon);
-            this.Name = "ActivitiyLine";
+            this.Name = "ActivityLine";
             this.Size = new System.Drawing.Size(227, 48);
             this.pnlIcon.ResumeLayout(false);
             this.pnlBack.ResumeLayout(false);
