@@ -27,11 +27,11 @@ namespace Gunslinger
         PutAwayStart,
         PutAwayMovement,
         PutAwayPause,
-        PutAwayCompleate,
+        PutAwayComplete,
         ReturnStart,
         ReturnMovement,
         ReturnPause,
-        ReturnCompleate
+        ReturnComplete
     }
 }
 

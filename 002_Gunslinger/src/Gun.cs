@@ -438,7 +438,7 @@ namespace Gunslinger
             }
         }
 
-        public static Barcode BarcodeRefrence
+        public static Barcode BarcodeReference
         {
             set
             {

@@ -10,7 +10,7 @@ namespace Gunslinger
 
     public class Holster : System.Windows.Forms.Form
     {
-        #region WindoesGeneratedCode
+        #region WindowsGeneratedCode
         /// <summary> 
         /// Required designer variable.
         /// </summary>
@@ -650,7 +650,7 @@ namespace Gunslinger
             this.Controls.Add(Gun.History);
 
             this.barcode = new Barcode.Barcode();
-            Gun.BarcodeRefrence = barcode;
+            Gun.BarcodeReference = barcode;
         }
 
         /// <summary>

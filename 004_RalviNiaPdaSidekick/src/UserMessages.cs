@@ -116,7 +116,7 @@ namespace RalviNia.Pda.Sidekick
             return MessageBox.Show("The system cannot find a clock in for today. Please go to the time management section to review your clocking history and take action if required.", "Clock In Required", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
 
-        public static DialogResult CantCompletedJob()
+        public static DialogResult CantCompleteJob()
         {
             return MessageBox.Show("The job cannot be completed, this is most likely due to lack of comments. Please fill in the job comments as requested.", "Cant Complete Job", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }

@@ -148,7 +148,7 @@ namespace Gunslinger.Controls
                     var ret = Server.SetReturnPickStatus(_activity.ActivityId, Gun.UserId, 4);
                     if (ret > 0)
                     {
-                        Gun.History.AddEvent(HistoryType.ReturnCompleate, @"Completed Return",
+                        Gun.History.AddEvent(HistoryType.ReturnComplete, @"Completed Return",
                           String.Format(@"for activity {0}", _activity.ActivityId));
                     }
                     else
@@ -161,7 +161,7 @@ namespace Gunslinger.Controls
                     var ret = Server.SetDeliveryPickStatus(_activity.ActivityId, Gun.UserId, 3);
                     if (ret > 0)
                     {
-                        Gun.History.AddEvent(HistoryType.PutAwayCompleate, @"Completed putting away",
+                        Gun.History.AddEvent(HistoryType.PutAwayComplete, @"Completed putting away",
                           String.Format(@"for activity {0}", _activity.ActivityId));
                         _activity.StatusId = 3;
                         _status = 3;

@@ -247,10 +247,10 @@ namespace Gunslinger.Controls
 				return;
 			}
 
-			int sodNeed = _total - _picked;
-			if (qty > sodNeed)
+			int stillNeeded = _total - _picked;
+			if (qty > stillNeeded)
 			{
-				MessageBox.Show(string.Format("Only {0} needed to complete!", sodNeed));
+				MessageBox.Show(string.Format("Only {0} needed to complete!", stillNeeded));
 				txtQuantity.Focus();
 				return;
 			}

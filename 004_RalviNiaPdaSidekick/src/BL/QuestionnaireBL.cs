@@ -352,7 +352,7 @@ namespace RalviNia.Pda.Sidekick.BL
         {
             try
             {
-                List<PublishedQuestionnaireDTO> unused = PublishedQuestionnaireDAL.FindUnusedQuestionanires();
+                List<PublishedQuestionnaireDTO> unused = PublishedQuestionnaireDAL.FindUnusedQuestionnaires();
 
                 if (unused == null)
                     unused = new List<PublishedQuestionnaireDTO>();

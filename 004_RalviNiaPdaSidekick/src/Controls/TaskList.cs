@@ -352,7 +352,7 @@ namespace RalviNia.Pda.Sidekick.Controls
         /// </summary>
         private void UpdateGUI(bool taskControlVisible)
         {
-            var currenrtTask = Tasks.Single(t => CurrentTaskControl.TaskId == t.Id);
+            var currentTask = Tasks.Single(t => CurrentTaskControl.TaskId == t.Id);
 
             btnDone.Visible = Job.StatusId == (int)JobBL.JobStatus.InProgress && taskControlVisible;
             btnNew.Visible = Job.StatusId == (int)JobBL.JobStatus.InProgress && taskControlVisible;
@@ -371,19 +371,19 @@ namespace RalviNia.Pda.Sidekick.Controls
             // Menu
             if (taskTabList.SelectedTaskId != null)
             {
-                Menu.MenuItems[(int) MenuItems.AbortTask].Enabled = currenrtTask.Started.HasValue && !currenrtTask.Finished.HasValue && (CurrentTaskControl as AbortJob) == null;
+                Menu.MenuItems[(int) MenuItems.AbortTask].Enabled = currentTask.Started.HasValue && !currentTask.Finished.HasValue && (CurrentTaskControl as AbortJob) == null;
                 Menu.MenuItems[(int) MenuItems.AbortJob].Enabled = Job.StatusId == (int) JobBL.JobStatus.InProgress && (CurrentTaskControl as AbortJob) == null;
                 Menu.MenuItems[(int) MenuItems.Suspend].Enabled = Job.StatusId == (int) JobBL.JobStatus.InProgress;
-                Menu.MenuItems[(int)MenuItems.Photograph].Enabled = currenrtTask.Started.HasValue && !currenrtTask.Finished.HasValue && CurrentTaskControl.CanAttachPhotograph;
-                Menu.MenuItems[(int)MenuItems.ReadSD].Enabled = currenrtTask.Started.HasValue && !currenrtTask.Finished.HasValue && CurrentTaskControl.CanAttachPhotograph && Platform.IsStorageCardAvailable;
-                Menu.MenuItems[(int)MenuItems.ViewPhotos].Enabled = currenrtTask.Started.HasValue && (CurrentTaskControl.CanAttachPhotograph || CurrentTaskControl is PhotoTask);
+                Menu.MenuItems[(int)MenuItems.Photograph].Enabled = currentTask.Started.HasValue && !currentTask.Finished.HasValue && CurrentTaskControl.CanAttachPhotograph;
+                Menu.MenuItems[(int)MenuItems.ReadSD].Enabled = currentTask.Started.HasValue && !currentTask.Finished.HasValue && CurrentTaskControl.CanAttachPhotograph && Platform.IsStorageCardAvailable;
+                Menu.MenuItems[(int)MenuItems.ViewPhotos].Enabled = currentTask.Started.HasValue && (CurrentTaskControl.CanAttachPhotograph || CurrentTaskControl is PhotoTask);
             }
 
             Menu.Enabled = taskControlVisible && !CurrentTaskControl.ForceOptionsMenuDisabled;
             pnlButtons.Visible = taskControlVisible;
             taskTabList.EnableSelection = taskControlVisible;
             taskTabList.SetMaxSelectableOrdinal(GetMaxOrdinal());
-            taskTabList.RefreshTab(currenrtTask);
+            taskTabList.RefreshTab(currentTask);
         }
 
         private void LoadTask(int taskId)

@@ -20,7 +20,7 @@ namespace RalviNia.Pda.Sidekick.Controls
     public class TaskStockList : UserControl
     {
         public event EventHandler<InstallLineUpdatedEventArgs> OnInstallLineUpdated;
-        public event EventHandler<NumberPadVisibilityEventArgs> OnNumberPadVisiblityChanged;
+        public event EventHandler<NumberPadVisibilityEventArgs> OnNumberPadVisibilityChanged;
 
         public int TaskId { get; set; }
         public TaskBL.TaskType TaskType { get; set; }
@@ -69,7 +69,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                 foreach (var line in Lines.ToList())
                 {
                     line.OnInstallLineUpdated -= line_OnInstallLineUpdated;
-                    line.OnNumberPadVisiblityChanged -= line_OnNumberPadVisiblityChanged;
+                    line.OnNumberPadVisibilityChanged -= line_OnNumberPadVisibilityChanged;
                     pnlLines.Controls.Remove(line);
                     line.Dispose();
                 }
@@ -84,7 +84,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                     var line = new InstallLine(taskStock, stock, TaskType, quantityWidth, canBeEdited) { Dock = DockStyle.Top };
 
                     line.OnInstallLineUpdated += line_OnInstallLineUpdated;
-                    line.OnNumberPadVisiblityChanged += line_OnNumberPadVisiblityChanged;
+                    line.OnNumberPadVisibilityChanged += line_OnNumberPadVisibilityChanged;
 
                     pnlLines.Controls.Add(line);
                     line.BringToFront();
@@ -145,11 +145,11 @@ namespace RalviNia.Pda.Sidekick.Controls
             }
         }
 
-        private void line_OnNumberPadVisiblityChanged(object sender, NumberPadVisibilityEventArgs e)
+        private void line_OnNumberPadVisibilityChanged(object sender, NumberPadVisibilityEventArgs e)
         {
-            if (OnNumberPadVisiblityChanged != null)
+            if (OnNumberPadVisibilityChanged != null)
             {
-                OnNumberPadVisiblityChanged(this, e);
+                OnNumberPadVisibilityChanged(this, e);
             }
         }
 

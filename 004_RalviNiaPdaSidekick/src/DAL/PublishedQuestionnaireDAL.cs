@@ -100,7 +100,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                 return null;
             }
         }
-        public static List<PublishedQuestionnaireDTO> FindUnusedQuestionanires()
+        public static List<PublishedQuestionnaireDTO> FindUnusedQuestionnaires()
         {
             try
             {

@@ -229,7 +229,7 @@ namespace RalviNia.Pda.Sidekick.DAL
             {
                 // A NULL LastAnsweredQuestionId becomes a null int?, for example a task with no
                 // question answered yet. Any other value is read as an Int32.
-                TaskQuestionnaireDTO tjetq = new TaskQuestionnaireDTO
+                TaskQuestionnaireDTO taskQuestionnaire = new TaskQuestionnaireDTO
                 {
                     TaskId = reader.GetInt32(reader.GetOrdinal("TaskId")),
                     QuestionnaireId = reader.GetInt32(reader.GetOrdinal("QuestionnaireId")),
@@ -239,7 +239,7 @@ namespace RalviNia.Pda.Sidekick.DAL
                         ? (int?)null
                         : reader.GetInt32(reader.GetOrdinal("LastAnsweredQuestionId"))
                 };
-                result.Add(tjetq);
+                result.Add(taskQuestionnaire);
             }
             return result;
         }

@@ -23,16 +23,16 @@ namespace RalviNia.Pda.Sidekick.Utilities
 
 		[DllImport("coredll.dll", EntryPoint="SystemParametersInfo")]
 		private static extern int SystemParametersInfo(UInt32 uiAction,
-			UInt32 uiParam, StringBuilder pvParam, UInt32 fWiniIni);
+			UInt32 uiParam, StringBuilder pvParam, UInt32 fWinIni);
 
         #endregion
 
         #region System Info
 
-        private static string GetSystemParameter(UInt32 uiParam)
+        private static string GetSystemParameter(UInt32 uiAction)
         {
             var pValue = new StringBuilder(128);
-            if (SystemParametersInfo(uiParam, (UInt32)pValue.Capacity, pValue, 0) == 0)
+            if (SystemParametersInfo(uiAction, (UInt32)pValue.Capacity, pValue, 0) == 0)
                 throw new ApplicationException("Failed to get system parameter");
 
             return pValue.ToString();

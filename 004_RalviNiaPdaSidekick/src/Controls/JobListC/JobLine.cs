@@ -201,7 +201,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
 			JobLineSelected(true);
 		}
 
-		public void SetHightlightState(bool highlight)
+		public void SetHighlightState(bool highlight)
 		{
 			if (highlight)
 			{

@@ -504,7 +504,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
             // the job line with the selected job Id will be highlighted
             foreach (JobLine line in this.pnlJobList.Controls.Cast<JobLine>())
             {
-                line.SetHightlightState(line.JobId == SelectedJobId);
+                line.SetHighlightState(line.JobId == SelectedJobId);
             }
         }
 
@@ -546,7 +546,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
             }
 
             // make sure the selected job item is the only one highlighted...
-            this.pnlJobList.Controls.Cast<JobLine>().ToList().ForEach(j => j.SetHightlightState(j.JobId == e.JobId));
+            this.pnlJobList.Controls.Cast<JobLine>().ToList().ForEach(j => j.SetHighlightState(j.JobId == e.JobId));
 
             SelectedJobId = e.JobId;
             outletInformation.Populate(e.OutletId, e.JobId);

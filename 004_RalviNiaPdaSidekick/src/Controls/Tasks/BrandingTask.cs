@@ -47,7 +47,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             taskStockList.TaskId = task.Id;
             taskStockList.TaskType = (TaskType)task.TypeId;
             taskStockList.OnInstallLineUpdated += OnStockLineUpdated;
-            taskStockList.OnNumberPadVisiblityChanged += OnNumberPadVisibilityChanged;
+            taskStockList.OnNumberPadVisibilityChanged += OnNumberPadVisibilityChanged;
             taskStockList.PopulateStockList(task.Started.HasValue && !task.Finished.HasValue);
             taskStockList.UserId = userId;
 

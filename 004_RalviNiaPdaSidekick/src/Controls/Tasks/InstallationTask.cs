@@ -58,7 +58,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             taskStockList.TaskId = task.Id;
             taskStockList.TaskType = (BL.TaskBL.TaskType) task.TypeId;
             taskStockList.OnInstallLineUpdated += (line_OnInstallLineUpdated);
-            taskStockList.OnNumberPadVisiblityChanged += TaskStockList_OnNumberPadVisiblityChanged;
+            taskStockList.OnNumberPadVisibilityChanged += TaskStockList_OnNumberPadVisibilityChanged;
             taskStockList.PopulateStockList(task.Started != null && task.Finished == null);
             taskStockList.UserId = userId;
             if (task.TypeId == 8)
@@ -71,7 +71,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             }
         }
 
-        private void TaskStockList_OnNumberPadVisiblityChanged(object sender, NumberPadVisibilityEventArgs numberPadVisibilityEventArgs)
+        private void TaskStockList_OnNumberPadVisibilityChanged(object sender, NumberPadVisibilityEventArgs numberPadVisibilityEventArgs)
         {
             ForceOptionsMenuDisabled = numberPadVisibilityEventArgs.Visible;
             FireUpdatedEvent(false);

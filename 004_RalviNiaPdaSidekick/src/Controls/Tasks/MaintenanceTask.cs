@@ -30,7 +30,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             taskStockList.TaskId = task.Id;
             taskStockList.TaskType = (TaskBL.TaskType)task.TypeId;
             taskStockList.OnInstallLineUpdated += line_OnInstallLineUpdated;
-            taskStockList.OnNumberPadVisiblityChanged += taskStockList_OnNumberPadVisiblityChanged;
+            taskStockList.OnNumberPadVisibilityChanged += taskStockList_OnNumberPadVisibilityChanged;
             taskStockList.PopulateStockList(task.Started.HasValue && !task.Finished.HasValue);
             taskStockList.UserId = userId;
 
@@ -42,7 +42,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             chkComplete.Enabled = (task.Started != null && task.Finished == null);
         }
 
-        private void taskStockList_OnNumberPadVisiblityChanged(object sender, NumberPadVisibilityEventArgs numberPadVisibilityEventArgs)
+        private void taskStockList_OnNumberPadVisibilityChanged(object sender, NumberPadVisibilityEventArgs numberPadVisibilityEventArgs)
         {
             ForceOptionsMenuDisabled = numberPadVisibilityEventArgs.Visible;
             FireUpdatedEvent(false);

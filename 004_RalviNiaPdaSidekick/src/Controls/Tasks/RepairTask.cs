@@ -76,7 +76,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             // ids must match that enum's values.
             taskStockList.TaskType = (TaskBL.TaskType) task.TypeId;
             taskStockList.OnInstallLineUpdated += line_OnInstallLineUpdated;
-            taskStockList.OnNumberPadVisiblityChanged += taskStockList_OnNumberPadVisiblityChanged;
+            taskStockList.OnNumberPadVisibilityChanged += taskStockList_OnNumberPadVisibilityChanged;
 
             // Refresh the stock list
 
@@ -266,7 +266,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             ResumeLayout(false);
         }
 
-        void taskStockList_OnNumberPadVisiblityChanged(object sender, NumberPadVisibilityEventArgs numberPadVisibilityEventArgs)
+        void taskStockList_OnNumberPadVisibilityChanged(object sender, NumberPadVisibilityEventArgs numberPadVisibilityEventArgs)
         {
             // While the stock list's number pad is showing, the options menu is forced off; the
             // update that follows reports the new state.

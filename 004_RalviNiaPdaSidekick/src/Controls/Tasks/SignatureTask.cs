@@ -370,7 +370,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
         /// </summary>
         private bool HasChanged { get; set; }
 
-        #region IPanelInterface implenentation
+        #region IPanelInterface implementation
 
         /// <summary>
         /// Disable the input and buttons.
@@ -403,7 +403,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
         {
             if (!JobBL.CanCompleteJob(Task.JobId))
             {
-               UserMessages.CantCompletedJob();
+               UserMessages.CantCompleteJob();
                 return false;
             }
 

@@ -15,7 +15,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Installation
     {
         public event EventHandler<InstallLineUpdatedEventArgs> OnInstallLineUpdated;
 
-        public event EventHandler<NumberPadVisibilityEventArgs> OnNumberPadVisiblityChanged;
+        public event EventHandler<NumberPadVisibilityEventArgs> OnNumberPadVisibilityChanged;
 
         public bool Actioned
         {
@@ -204,9 +204,9 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Installation
             TopLevelControl.Controls.Remove(pad);
             pad.Dispose();
 
-            if (OnNumberPadVisiblityChanged != null)
+            if (OnNumberPadVisibilityChanged != null)
             {
-                OnNumberPadVisiblityChanged(this, new NumberPadVisibilityEventArgs { Visible = false });
+                OnNumberPadVisibilityChanged(this, new NumberPadVisibilityEventArgs { Visible = false });
             }
         }
 
@@ -242,9 +242,9 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks.Installation
             largeNumberPad.OnNumberEntered += UpdateQuantity;
             largeNumberPad.OnCancel += largeNumberPad_OnCancel;
 
-            if (OnNumberPadVisiblityChanged != null)
+            if (OnNumberPadVisibilityChanged != null)
             {
-                OnNumberPadVisiblityChanged(this, new NumberPadVisibilityEventArgs { Visible = true });
+                OnNumberPadVisibilityChanged(this, new NumberPadVisibilityEventArgs { Visible = true });
             }
         }
     }
