@@ -45,7 +45,7 @@ namespace RalviNia.Pda.Sidekick.BL
 
                 // Update the result label
                 if (update != null) update("Initialising Download", 0.01F);
-                var untouchableStatus = new[] { 4, 5, 6 };
+                var untouchableStatus = new[] { (int)JobBL.JobStatus.InProgress, (int)JobBL.JobStatus.Completed, (int)JobBL.JobStatus.Aborted };
 
                 // job information
                 var localJobs = JobBL.GetJobSummary(userId);
@@ -60,7 +60,7 @@ namespace RalviNia.Pda.Sidekick.BL
                 var jobInformation = Service.GetReleasedJobs(userInfo.Username, userInfo.Password);
 
                 // identify jobs that are no longer assigned to this user.
-                var deleteJobIds = localJobs.Where(j => j.Value == 4).Where(j => !jobInformation.Select(ji => ji.JobId).Contains(j.Key)).Select(j => j.Key).ToList();
+                var deleteJobIds = localJobs.Where(j => j.Value == (int)JobBL.JobStatus.InProgress).Where(j => !jobInformation.Select(ji => ji.JobId).Contains(j.Key)).Select(j => j.Key).ToList();
                 if (deleteJobIds.Count > 0)
                 {
                     if (!JobBL.Delete(deleteJobIds)) { throw new ApplicationException("Error deleting pending jobs no longer assigned to the user."); }
@@ -137,7 +137,7 @@ namespace RalviNia.Pda.Sidekick.BL
                     if (!PersistClientInformation(clientInformation))
                     { throw new ApplicationException("Error saving client information."); }
 
-                    if (clientId == 392)
+                    if (clientId == (int)ClientBL.Client.MELMELIN)
                     {
                         // missing melmelin outlets
                         var missingMelmelinOutlets = OutletBL.GetMissingMelmelinOutlets();
@@ -180,7 +180,7 @@ namespace RalviNia.Pda.Sidekick.BL
                 if (update != null) update("Trying to repair", 0F);
                 if (recoveryRequired)
                 {
-                    var jobs = JobBL.FindByUserId(userId).Where(j => j.StatusId == 3).Select(j => j.Id);
+                    var jobs = JobBL.FindByUserId(userId).Where(j => j.StatusId == (int)JobBL.JobStatus.Downloaded).Select(j => j.Id);
                     JobBL.Delete(jobs);
                     CleanUpDatabase(userId);
                 }
@@ -481,7 +481,7 @@ namespace RalviNia.Pda.Sidekick.BL
                 throw new ApplicationException("Job could not be uploaded");
             }
 
-            completedJob.StatusId = 99;
+            completedJob.StatusId = (int)JobBL.JobStatus.Uploaded;
             if (!JobBL.InsertOrUpdate(completedJob)) { throw new ApplicationException("Job could not be updated after upload"); }
             return true;
         }
@@ -554,7 +554,7 @@ namespace RalviNia.Pda.Sidekick.BL
                 var existingjobs = JobBL.FindByExclusiveUserId(userId);
                 if (existingjobs.Any())
                 {
-                    var canDeleteStatuses = new[] { 3, 99 };
+                    var canDeleteStatuses = new[] { (int)JobBL.JobStatus.Downloaded, (int)JobBL.JobStatus.Uploaded };
                     var allTargetedJobs = existingjobs.Where(j => canDeleteStatuses.Contains(j.StatusId)).ToList();
                     var targetedJobs = existingjobs.Where(j => !canDeleteStatuses.Contains(j.StatusId)).ToList();
                     if (targetedJobs.Any())
@@ -563,7 +563,7 @@ namespace RalviNia.Pda.Sidekick.BL
                         var jobInfo = Service.DownloadJobs(user.Username, user.Password, targetedJobs.Select(j => j.Id).ToArray());
                         if (jobInfo != null)
                         {
-                            var idsToDelete = jobInfo.Where(j => j.JobStatusId != 3).Select(j => j.JobId);
+                            var idsToDelete = jobInfo.Where(j => j.JobStatusId != (int)JobBL.JobStatus.Downloaded).Select(j => j.JobId);
                             allTargetedJobs.AddRange(existingjobs.Where(j => idsToDelete.Contains(j.Id)));
                         }
                     }

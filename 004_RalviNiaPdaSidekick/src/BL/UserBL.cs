@@ -140,15 +140,15 @@ namespace RalviNia.Pda.Sidekick.BL
         {
             var list = (from t in FindTimingsByUser(userId) orderby t.StartTime select t).ToList();
             // With no timings, both this method and HasClockedOut return false. Otherwise the
-            // timing with the latest StartTime decides: a TypeId other than 15 counts as clocked
+            // timing with the latest StartTime decides: a TypeId other than ClockOut counts as clocked
             // in.
-            return list.Any() && list.Last().TypeId != 15;
+            return list.Any() && list.Last().TypeId != (int)ClockingType.ClockOut;
         }
 
         public static bool HasClockedOut(int userId)
         {
             var list = (from t in FindTimingsByUser(userId) orderby t.StartTime select t).ToList();
-            return list.Any() && list.Last().TypeId == 15;
+            return list.Any() && list.Last().TypeId == (int)ClockingType.ClockOut;
         }
     }
 }

@@ -122,7 +122,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                         TaskFileDTO j = new TaskFileDTO
                         {
                             TaskId = TaskId,
-                            TaskFileTypeId = 1,
+                            TaskFileTypeId = (int)TaskBL.TaskFileType.Image,
                             File = IO.StreamToByteArray(fs),
                             EngineerComments = string.Empty,
                             Width = Convert.ToInt32(ii.Width),

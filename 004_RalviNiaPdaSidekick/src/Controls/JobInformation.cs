@@ -30,7 +30,7 @@ namespace RalviNia.Pda.Sidekick.Controls
                 PopulateInstructionsTab(j);
                 PopulateAddressTab(o);
 
-                if (c.Id == 392)
+                if (c.Id == (int)ClientBL.Client.MELMELIN)
                 {
                     PopulateMELMELINTab(o.Id, o.Reference);
                 }

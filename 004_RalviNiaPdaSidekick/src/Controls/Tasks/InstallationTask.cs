@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using RalviNia.Pda.Sidekick.BL;
 using RalviNia.Pda.Sidekick.BL.Common;
 using RalviNia.Pda.Sidekick.Controls.Tasks.Installation;
 
@@ -61,11 +62,11 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             taskStockList.OnNumberPadVisibilityChanged += TaskStockList_OnNumberPadVisibilityChanged;
             taskStockList.PopulateStockList(task.Started != null && task.Finished == null);
             taskStockList.UserId = userId;
-            if (task.TypeId == 8)
+            if (task.TypeId == (int)TaskBL.TaskType.DeliverItems)
             {
                 lblTitle.Text = " Delivery";
             }
-            if (task.TypeId == 13)
+            if (task.TypeId == (int)TaskBL.TaskType.Uplift)
             {
                 lblTitle.Text = " Uplift";
             }

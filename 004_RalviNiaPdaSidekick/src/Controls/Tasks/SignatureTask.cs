@@ -349,7 +349,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
                 txtRole.Text = signatureData.Role;
                 Disable();
             }
-            var taskFile = TaskBL.GetTaskFiles(task.Id).SingleOrDefault(tf => tf.TaskFileTypeId == 2);
+            var taskFile = TaskBL.GetTaskFiles(task.Id).SingleOrDefault(tf => tf.TaskFileTypeId == (int)TaskBL.TaskFileType.Signature);
             if (taskFile != null)
             {
                 using (var ms = new MemoryStream(taskFile.File))
@@ -426,7 +426,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Tasks
             var taskFile = new TaskFileDTO
             {
                 TaskId = Task.Id,
-                TaskFileTypeId = 2,
+                TaskFileTypeId = (int)TaskBL.TaskFileType.Signature,
                 File = signature,
                 EngineerComments = string.Empty
             };
