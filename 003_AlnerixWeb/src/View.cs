@@ -38,13 +38,10 @@ namespace Alnerix.Web
                         if (Data.Rows[idx][IDX_VIEWNAME].ToString() == _ViewName)
                         {
                             string[] tmp = Data.Rows[idx][IDX_CODES].ToString().Split(CODE_DELIMITER);
-                            string tmpcode;
-
                             TASCodeCollection tmpcodes = new TASCodeCollection();
 
-                            foreach (string tmpcode1 in tmp)
+                            foreach (string tmpcode in tmp)
                             {
-                                tmpcode = tmpcode1;
                                 tmpcodes.Add(new TasCode(tmpcode, ""));
                             }
                             _Lookups.Add(new Lookup(Data.Rows[idx][IDX_LOOKUP].ToString(), "", tmpcodes, allowall));

@@ -235,15 +235,13 @@ namespace Alnerix.Web
         // provide a boolean Extended as an argument
         public bool AddClocking(string aUser, tDirection aDirection, string aHoursCategory, Hashtable aTasCategory, string aLatitude, string aLongitude, ref string aClkMsg, DateTime aClkTime)
         {
-            DictionaryEntry fkvp;
             System.Text.StringBuilder fTasString = new System.Text.StringBuilder();
 
             // Read the keys(part number) and values (part description) from the passed in hashtable
             if ((aTasCategory != null))
             {
-                foreach (DictionaryEntry fkvp_loopVariable in aTasCategory)
+                foreach (DictionaryEntry fkvp in aTasCategory)
                 {
-                    fkvp = fkvp_loopVariable;
                     fTasString.Append(fkvp.Key + "=" + fkvp.Value + ",");
                 }
             }

@@ -188,7 +188,6 @@ namespace Gunslinger.Controls
 			
 			pnlPick.Controls.Clear();
 			_lineDict.Clear();
-			var ortho = Gun.IsGunEnable;
 
 			int top = 0;
 

@@ -33,8 +33,7 @@ namespace RalviNia.Pda.Sidekick.BL
         /// <returns>A collection of Questionnaires.</returns>
         public static List<PublishedQuestionnaireDTO> GetAll()
         {
-            List<PublishedQuestionnaireDTO> publishedQuestionnaires = PublishedQuestionnaireDAL.GetQuestionnaires();
-            return publishedQuestionnaires;
+            return PublishedQuestionnaireDAL.GetQuestionnaires();
         }
 
         /// <summary>

@@ -156,8 +156,7 @@ namespace RalviNia.Pda.Sidekick.BL
 			{
 				return false;
 			}
-			var ret = TaskDAL.DeleteByJob(id);
-			return ret;
+			return TaskDAL.DeleteByJob(id);
 		}
 
 		public static bool ResetByJob(int jobId)

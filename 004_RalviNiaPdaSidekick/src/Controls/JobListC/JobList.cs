@@ -111,7 +111,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
 
             this.pbFilterStatus.Image = ImageManager.GetClearFilterImage(ImageManager.GetSuggestedImageSize(this.pbFilterStatus.Size));
 
-            CheckMenuItem(((Menu)Menu).MenuItems[(int)SubMenu.Sort].MenuItems[(int)SortMenu.Scheduled]); // select sort by scheduled date
+            CheckMenuItem(Menu.MenuItems[(int)SubMenu.Sort].MenuItems[(int)SortMenu.Scheduled]); // select sort by scheduled date
 
             LastSortCondition = (j => j.ScheduledDate);
             LastSortedAscending = true;
@@ -223,7 +223,7 @@ namespace RalviNia.Pda.Sidekick.Controls.JobListC
             LastFilterCondition = Filter.FilterCondition;
             Populate(LastSortCondition, LastSortedAscending, LastFilterCondition);
             Filter.Visible = false;
-            foreach (MenuItem item in ((Menu)((Menu)Menu).MenuItems[(int)SubMenu.Filter]).MenuItems)
+            foreach (MenuItem item in Menu.MenuItems[(int)SubMenu.Filter].MenuItems)
             {
                 if (item.Checked)
                 {

@@ -207,8 +207,7 @@ namespace RalviNia.Pda.Sidekick.DAL.Stock
 
                     conn.Open();
                     
-                    var stocks = ReaderToStock(cmd.ExecuteReader(CommandBehavior.CloseConnection));
-                    return stocks;
+                    return ReaderToStock(cmd.ExecuteReader(CommandBehavior.CloseConnection));
                 }
             }
             catch (SQLiteException e)
