@@ -124,6 +124,19 @@ namespace Gunslinger
             return 0;
         }
 
+        /// <summary>
+        ///   Remove the controls of a container and dispose of them
+        /// </summary>
+        public static void DisposeControls(Control container)
+        {
+            while (container.Controls.Count > 0)
+            {
+                Control control = container.Controls[0];
+                container.Controls.Remove(control);
+                control.Dispose();
+            }
+        }
+
         public static void BringIntoView(Control subject, Panel container)
         {
             // scroll the container so that we see the full subject

@@ -115,13 +115,11 @@ namespace Gunslinger.Controls
                     results.Add(_pickDtos[i]);
                 }
 
-                var restore = _pickDtos;
                 _pickDtos = results.ToArray();
 
                 _page = 0;
                 _last = (_pickDtos.Length + 3 - 1) / 3;
                 Populate();
-                _allDtos = restore;
             }
             else
             {

@@ -177,12 +177,7 @@ namespace Gunslinger.Controls
             // get the list of collect items
             IEnumerable<StockDto> list = Server.GetCollectStock(activity.ActivityId);
             // clear the available list
-            while (this.pnlList.Controls.Count > 0)
-            {
-                Control control = this.pnlList.Controls[0];
-                this.pnlList.Controls.Remove(control);
-                control.Dispose();
-            }
+            Gun.DisposeControls(this.pnlList);
             pnlList.Height = 32;
             // send the scroll to the top
             this.pnlCollect.AutoScrollPosition = new Point(0, 0);

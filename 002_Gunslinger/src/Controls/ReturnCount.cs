@@ -320,12 +320,7 @@ namespace Gunslinger.Controls
 		}
 		private void ClearControls()
 		{
-			while (this.pnlList.Controls.Count > 0)
-			{
-				Control control = this.pnlList.Controls[0];
-				this.pnlList.Controls.Remove(control);
-				control.Dispose();
-			}
+			Gun.DisposeControls(this.pnlList);
 		}
 		private void pbLeft_Click(object sender, EventArgs e)
 		{

@@ -166,12 +166,7 @@ namespace Gunslinger.Controls
 			this.inputBox.ClearControl();
 			this.inputBox.Visible = false;
 			this.inputBox.btnClickCallback = new ManualInput.BtnClickCallBack(this.btnSubmitClick);
-			while (this.pnlStockFound.Controls.Count > 0)
-			{
-				Control control = this.pnlStockFound.Controls[0];
-				this.pnlStockFound.Controls.Remove(control);
-				control.Dispose();
-			}
+			this.pnlStockFound.Controls.Clear();
 			Gun.PushBackMenuCallback(new Gun.BackMenuDelegate(this.Deactivate));
 			Gun.BarcodeScannedCallback = new Gun.BarcodeScannedDelegate(this.BarcodeScanned);
 			try
@@ -210,12 +205,7 @@ namespace Gunslinger.Controls
 		private void Reset()
 		{
 			this.inputBox.ClearControl();
-			while (this.pnlStockFound.Controls.Count > 0)
-			{
-				Control control = this.pnlStockFound.Controls[0];
-				this.pnlStockFound.Controls.Remove(control);
-				control.Dispose();
-			}
+			Gun.DisposeControls(this.pnlStockFound);
 			this.vScrollBar.Enabled = false;
 			this.vScrollBar.Value = 0;
 			this.pnlStockFound.Top = this.pnlInfo.Bottom;
@@ -227,12 +217,7 @@ namespace Gunslinger.Controls
 			int num = 0;
 			int num2 = 0;
 			LocationDto[] stockLocation = Server.GetStockLocation(stockId, 0);
-			while (this.pnlStockFound.Controls.Count > 0)
-			{
-				Control control = this.pnlStockFound.Controls[0];
-				this.pnlStockFound.Controls.Remove(control);
-				control.Dispose();
-			}
+			Gun.DisposeControls(this.pnlStockFound);
 			LocationDto[] array = stockLocation;
 			for (int i = 0; i < array.Length; i++)
 			{
