@@ -65,12 +65,7 @@ namespace RalviNia.Pda.Sidekick.Controls
             {
                 pnlList.SuspendLayout();
                 List<string> localPaths = TaskBL.FindLocalPaths(TaskId);
-                var oldItems = pnlList.Controls.OfType<Control>().ToList();
-                pnlList.Controls.Clear();
-                foreach (var old in oldItems)
-                {
-                    old.Dispose();
-                }
+                UI.DisposeControls(pnlList);
                 foreach (string image in images)
                 {
                     pnlList.Controls.Add(new ImportItem(image, localPaths.Contains(image)) { Dock = DockStyle.Top });

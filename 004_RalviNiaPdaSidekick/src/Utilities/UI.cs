@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -24,6 +25,19 @@ namespace RalviNia.Pda.Sidekick.Utilities
             var dwStyle = GetWindowLong(hwndButton, GWL_STYLE);
             SetWindowLong(hwndButton, GWL_STYLE,
               dwStyle | BS_MULTILINE);
+        }
+
+        /// <summary>
+        /// Removes the controls of a container and disposes of them.
+        /// </summary>
+        public static void DisposeControls(Control container)
+        {
+            var oldItems = container.Controls.OfType<Control>().ToList();
+            container.Controls.Clear();
+            foreach (var old in oldItems)
+            {
+                old.Dispose();
+            }
         }
 
         public static void BreakUpText(Control control, string text)

@@ -136,11 +136,7 @@ namespace RalviNia.Pda.Sidekick.Controls.Timing {
     private void PopulateHistory(IEnumerable<Sidekick.BL.Common.TimingDTO> timings) {
       try {
         pnlHistoryList.SuspendLayout();
-        var oldItems = pnlHistoryList.Controls.OfType<Control>().ToList();
-        pnlHistoryList.Controls.Clear();
-        foreach (var old in oldItems) {
-          old.Dispose();
-        }
+        UI.DisposeControls(pnlHistoryList);
 
         foreach (var t in timings.OrderByDescending(t => t.StartTime)) {
           TimingItem item = new TimingItem() { Dock = DockStyle.Top };
