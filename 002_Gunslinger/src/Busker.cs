@@ -110,6 +110,7 @@ public class Busker
     {
         try
         {
+            now = now.ToUniversalTime();
             SystemTime newTime = new SystemTime();
             newTime.Year = (ushort)now.Year;
             newTime.Month = (ushort)now.Month;
