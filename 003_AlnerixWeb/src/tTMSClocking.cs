@@ -53,6 +53,7 @@ namespace Alnerix.Web
         DataSet dsHoursLookup;
         DataSet dsTasLookup;
         DataSet dsTasPairsLookup;
+        static int fLastKey;
         // Constructors
 
         public tTMSClocking(tTMSWebService aTMSWebService)
@@ -102,7 +103,6 @@ namespace Alnerix.Web
             if (XMLHoursFileExist())
             {
                 dsHoursLookup = XMLFile.Read(fTMSWebService.Settings.FilesLocation + xmlHoursTablesFileName, "");
-                fLoaded = true;
             }
             else
             {
@@ -113,12 +113,12 @@ namespace Alnerix.Web
 
         public bool XMLTasFilesExist()
         {
-            return System.IO.File.Exists("\\Program Files\\Alnerix\\" + xmlTasTablesFileName) & System.IO.File.Exists("\\Program Files\\Alnerix\\" + xmlTasPairsTablesFileName);
+            return System.IO.File.Exists(fTMSWebService.Settings.FilesLocation + xmlTasTablesFileName) & System.IO.File.Exists(fTMSWebService.Settings.FilesLocation + xmlTasPairsTablesFileName);
         }
 
         public bool XMLHoursFileExist()
         {
-            return System.IO.File.Exists("\\Program Files\\Alnerix\\" + xmlHoursTablesFileName);
+            return System.IO.File.Exists(fTMSWebService.Settings.FilesLocation + xmlHoursTablesFileName);
         }
         // Return the number of TAS categories
         public int NumTasCats
@@ -132,21 +132,21 @@ namespace Alnerix.Web
         {
             get
             {
-                return System.IO.File.Exists("\\Program Files\\Alnerix\\" + xmlTasTablesFileName);
+                return System.IO.File.Exists(fTMSWebService.Settings.FilesLocation + xmlTasTablesFileName);
             }
         }
         public bool TasPairsSourceExists
         {
             get
             {
-                return System.IO.File.Exists("\\Program Files\\Alnerix\\" + xmlTasPairsTablesFileName);
+                return System.IO.File.Exists(fTMSWebService.Settings.FilesLocation + xmlTasPairsTablesFileName);
             }
         }
         public bool HoursSourceExists
         {
             get
             {
-                return System.IO.File.Exists("\\Program Files\\Alnerix\\" + xmlHoursTablesFileName);
+                return System.IO.File.Exists(fTMSWebService.Settings.FilesLocation + xmlHoursTablesFileName);
             }
         }
 
@@ -291,8 +291,9 @@ namespace Alnerix.Web
                         break;
                     }
             }
-            // Unique clock reference
-            fUniqueKey = System.Environment.TickCount;
+            // Unique clock reference: positive (the tick count turns negative after about 25 days) and above the last one given
+            fUniqueKey = Math.Max(System.Environment.TickCount & int.MaxValue, fLastKey + 1);
+            fLastKey = fUniqueKey;
             // Dataset not initialised
             if (dsClockings.Tables[cTmsClk] == null)
             {

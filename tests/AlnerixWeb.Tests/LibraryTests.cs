@@ -140,6 +140,14 @@ public class LibraryTests
         Assert.Equal("[SERVER_ERROR]", msg);
         later.ReadClockings();
         Assert.Equal(1, later.Clockings.Rows.Count);
+
+        XMLFile.Write(Tas(), settings.FilesLocation + "tmshourcodes.xml", "");
+        Assert.False(later.LoadLocalDataTables());
+        XMLFile.Write(Tas(), settings.FilesLocation + "tmstascodes.xml", "");
+        XMLFile.Write(Tas(), settings.FilesLocation + "tmstaspairs.xml", "");
+        Assert.True(later.LoadLocalDataTables());
+        Assert.Equal(3, later.NumTasCats);
+        Assert.Equal("J1", later.HoursCategories.Rows[1][0]);
     }
 
     [Fact]
@@ -149,5 +157,7 @@ public class LibraryTests
         string msg = "";
         clocking.AddBatchClocking("1001", tTMSClocking.tDirection.tIn, "", new DateTime(2026, 12, 18, 13, 1, 21), "", "", "", ref msg);
         Assert.Equal("Employee 1001 has clocked In on 18-12-2026 at 13:01:21", msg);
+        clocking.AddBatchClocking("1001", tTMSClocking.tDirection.tOut, "", new DateTime(2026, 12, 18, 13, 1, 22), "", "", "", ref msg);
+        Assert.NotEqual(clocking.Clockings.Rows[0][tTMSClocking.cKey], clocking.Clockings.Rows[1][tTMSClocking.cKey]);
     }
 }
